@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using UnityEngine;
 
 public partial class gifttimer : MonoBehaviour {
-	IEnumerator Start () {
+	public IEnumerator buycome () {
         if (PlayerPrefs.HasKey("payed"))
         {
             int pr;

@@ -3,7 +3,7 @@ using System.Collections;
 
 public partial class gifttimer : MonoBehaviour
 {
-	private IEnumerator gifttime()
+	private IEnumerator buycome2()
 	{
 		while (true)
 		{
@@ -133,7 +133,7 @@ public partial class gifttimer : MonoBehaviour
 		yield break;
 	}
 
-	private IEnumerator tvtenvar4_5()
+	public IEnumerator buygo1()
 	{
 		while (true)
 		{

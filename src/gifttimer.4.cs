@@ -3,10 +3,48 @@ using UnityEngine;
 
 public partial class gifttimer : MonoBehaviour
 {
+	private IEnumerator buygo2()
+	{
+		return new ay(this).GetEnumerator();
+	}
+
 	internal sealed partial class ay : Boo.Lang.GenericGenerator<WaitForSeconds>
 	{
+		internal gifttimer alb;
+
+		public ay(gifttimer self_) : base()
+		{
+			alb = self_;
+		}
+
+		public override System.Collections.Generic.IEnumerator<WaitForSeconds> GetEnumerator()
+		{
+			return new az(alb);
+		}
+
 		internal sealed partial class az : Boo.Lang.GenericGeneratorEnumerator<WaitForSeconds>, IEnumerator
 		{
+			// the generator body's locals, kept across yields
+			internal float adv, adx, adz, aeb, aed, aef, aeh, aej, ael, aen, aep, aer, aet, aev, aex, aez,
+				afb, afd, aff, afh, afj, afl, afn, afp, afr, aft, afv, afx, afz, agb, agd, agf,
+				agh, agj, agl, agn, agp, agr, agt, agv, agx, agz, ahb, ahd, ahf, ahh, ahj, ahl,
+				ahn, ahp, ahr, aht, ahv, ahx, ahz, aib, aid, aif, aih, aij, ail, ain, aip, air,
+				ait, aiv, aix, aiz, ajb, ajd, ajf, ajh, ajj, ajl, ajn, ajp, ajr, ajt, ajv, ajx,
+				ajz, akb, akd, akf, akh, akj, akl, akn, akp, akr, akt, akv, akx, akz;
+			internal Color adw, ady, aea, aec, aee, aeg, aei, aek, aem, aeo, aeq, aes, aeu, aew, aey, afa,
+				afc, afe, afg, afi, afk, afm, afo, afq, afs, afu, afw, afy, aga, agc, age, agg,
+				agi, agk, agm, ago, agq, ags, agu, agw, agy, aha, ahc, ahe, ahg, ahi, ahk, ahm,
+				aho, ahq, ahs, ahu, ahw, ahy, aia, aic, aie, aig, aii, aik, aim, aio, aiq, ais,
+				aiu, aiw, aiy, aja, ajc, aje, ajg, aji, ajk, ajm, ajo, ajq, ajs, aju, ajw, ajy,
+				aka, akc, ake, akg, aki, akk, akm, ako, akq, aks, aku, akw, aky, ala;
+
+			internal gifttimer alb;
+
+			public az(gifttimer self_) : base()
+			{
+				alb = self_;
+			}
+
 			public override bool MoveNext()
 			{
 				if (_state == 1)

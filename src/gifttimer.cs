@@ -2,7 +2,7 @@ using UnityEngine;
 using System.Collections;
 
 [System.Serializable]
-public class gifttimer : MonoBehaviour {
+public partial class gifttimer : MonoBehaviour {
 
 	public init initscript;
 	public gamecontrol contrscr;
@@ -58,6 +58,8 @@ public class gifttimer : MonoBehaviour {
 		
 	}
 	
+	// short versions, kept out of the build: the fuller buycome/buycome2/buygo1/buygo2 in gifttimer.2/.3/.4.cs are built
+#if GIFTTIMER_SHORT_VERSIONS
 	IEnumerator buycome ()
 	{
     for (var y=0; y < 51; y=y+1)
@@ -319,6 +321,7 @@ public class gifttimer : MonoBehaviour {
 	yield return new WaitForSeconds(0.0f);
 	}
     }
+#endif
 
 	void Main () {
 	

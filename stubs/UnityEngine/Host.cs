@@ -50,6 +50,18 @@ namespace UnityEngine
 
 		public static void Register(string sceneName, Action build) => scenes[sceneName] = build;
 
+		/// <summary>A fresh player: no scene, no input, no errors, no quit.</summary>
+		public static void Reset()
+		{
+			scene = new Scene("");
+			Errors.Clear();
+			QuitRequested = false;
+			pendingLoad = null;
+			clickedObject = null;
+			clickedGui = null;
+			typedText = null;
+		}
+
 		internal static void Print(string line) => Output.WriteLine(line);
 
 		internal static void RequestLoad(string sceneName) => pendingLoad = sceneName;
