@@ -173,7 +173,8 @@ namespace UnityEngine
 
 		static bool Ready(Coroutine co)
 		{
-			if (co.waitingFor is WWW w) return w.isDone;
+			// the request runs in real time while simulated time stands still: the frame waits for it
+			if (co.waitingFor is WWW w) return System.Threading.SpinWait.SpinUntil(() => w.isDone, System.Threading.Timeout.Infinite);
 			if (co.waitingFor is Coroutine c) return c.done;
 			return time >= co.resumeAt - 1e-4f;
 		}
