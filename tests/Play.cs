@@ -1,4 +1,5 @@
 // Test helper: a fresh player in a scene of example/'s table, with its own PlayerPrefs file and the screen's lines kept.
+using System.Collections.Generic;
 using System.IO;
 using System.Reflection;
 using UnityEngine;
@@ -10,17 +11,23 @@ public sealed class Play
 {
 	public readonly StringWriter Screen = new StringWriter();
 
+	/// <summary>The static fields of the game's scripts with their first values (all numbers and strings): a type
+	/// initializer runs only once, invoking it again through reflection does nothing.</summary>
+	static readonly List<(FieldInfo field, object value)> initial = new List<(FieldInfo, object)>();
+
+	static Play()
+	{
+		foreach (var type in typeof(init).Assembly.GetTypes())
+			foreach (var f in type.GetFields(BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic))
+				if (!f.IsLiteral && !f.IsInitOnly) initial.Add((f, f.GetValue(null)));
+	}
+
 	/// <summary>Fresh static game state and settings (less the given PlayerPrefs), then the scene is loaded.</summary>
 	public Play(string scene, params (string key, object value)[] prefs)
 	{
 		Host.Reset();
 		Host.PrefsPath = Path.GetTempFileName();
-		foreach (var type in typeof(init).Assembly.GetTypes())
-		{
-			foreach (var f in type.GetFields(BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic))
-				if (!f.IsLiteral && !f.IsInitOnly) f.SetValue(null, f.FieldType.IsValueType ? System.Activator.CreateInstance(f.FieldType) : null);
-			type.TypeInitializer?.Invoke(null, null);
-		}
+		foreach (var (f, value) in initial) f.SetValue(null, value);
 		foreach (var (key, value) in prefs)
 			if (value is int i) PlayerPrefs.SetInt(key, i); else PlayerPrefs.SetString(key, (string)value);
 		Host.Output = Screen;
