@@ -608,8 +608,8 @@ public class highscore : MonoBehaviour
 	
 	public virtual void  hscascheck ()
 	{
-		if (PlayerPrefs.HasKey("creditcas"))
-			init.credit = PlayerPrefs.GetInt("creditcas");
+		if (PlayerPrefs.HasKey("scorecas"))
+			init.credit = PlayerPrefs.GetInt("scorecas");
 		if (PlayerPrefs.HasKey("savcaspos1name"))
 			init.caspos1name = PlayerPrefs.GetString("savcaspos1name");
 		if (PlayerPrefs.HasKey("savcaspos2name"))
