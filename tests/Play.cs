@@ -9,18 +9,22 @@ using Xunit;
 public sealed class Play
 {
 	public readonly StringWriter Screen = new StringWriter();
+	static System.Collections.Generic.List<(FieldInfo, object)> initialStatics;
 
 	/// <summary>Fresh static game state and settings (less the given PlayerPrefs), then the scene is loaded.</summary>
 	public Play(string scene, params (string key, object value)[] prefs)
 	{
 		Host.Reset();
 		Host.PrefsPath = Path.GetTempFileName();
-		foreach (var type in typeof(init).Assembly.GetTypes())
+		// the statics as the game starts them (a type initializer does not run again when invoked), set back before each play
+		if (initialStatics == null)
 		{
-			foreach (var f in type.GetFields(BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic))
-				if (!f.IsLiteral && !f.IsInitOnly) f.SetValue(null, f.FieldType.IsValueType ? System.Activator.CreateInstance(f.FieldType) : null);
-			type.TypeInitializer?.Invoke(null, null);
+			initialStatics = new System.Collections.Generic.List<(FieldInfo, object)>();
+			foreach (var type in typeof(init).Assembly.GetTypes())
+				foreach (var f in type.GetFields(BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic))
+					if (!f.IsLiteral && !f.IsInitOnly) initialStatics.Add((f, f.GetValue(null)));
 		}
+		foreach (var (f, value) in initialStatics) f.SetValue(null, value);
 		foreach (var (key, value) in prefs)
 			if (value is int i) PlayerPrefs.SetInt(key, i); else PlayerPrefs.SetString(key, (string)value);
 		Host.Output = Screen;
