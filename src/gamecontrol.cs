@@ -1470,6 +1470,19 @@ public class gamecontrol : MonoBehaviour
 		if(init.magicinvstatus == 11){nextlevelgui.text = "Next Item: " + init.magic2waystrg + "\n at " + init.magic2waycred + " Credits";}
 		if(init.magicinvstatus == 15){nextlevelgui.text = "YOU GOT ALL ITEMS!!!";}
 
+		PlayerPrefs.SetInt("savmagicstatus", init.magicinvstatus);
+
+		PlayerPrefs.SetInt("savmagicinvl3tol5val", init.magicinvl3tol5val);
+		PlayerPrefs.SetInt("savmagicinvbet2val", init.magicinvbet2val);
+		PlayerPrefs.SetInt("savmagicinvl6tol10val", init.magicinvl6tol10val);
+		PlayerPrefs.SetInt("savmagicinvbet5val", init.magicinvbet5val);
+		PlayerPrefs.SetInt("savmagicinvl11tol15val", init.magicinvl11tol15val);
+		PlayerPrefs.SetInt("savmagicinvbet10val", init.magicinvbet10val);
+		PlayerPrefs.SetInt("savmagicinvl16tol20val", init.magicinvl16tol20val);
+		PlayerPrefs.SetInt("savmagicinvbet20val", init.magicinvbet20val);
+		PlayerPrefs.SetInt("savmagicinvl21tol25val", init.magicinvl21tol25val);
+		PlayerPrefs.SetInt("savmagicinvbet50val", init.magicinvbet50val);
+		PlayerPrefs.SetInt("savmagic2wayval", init.magic2wayval);
 		PlayerPrefs.SetInt("creditmagic", init.credit);
 		PlayerPrefs.Save();
 	}
@@ -1490,6 +1503,19 @@ public class gamecontrol : MonoBehaviour
 		if(init.worldinvstatus == 11){nextlevelgui.text = "Next Item: " + init.world2waystrg + "\n at " + init.world2waycred + " Credits";}
 		if(init.worldinvstatus == 15){nextlevelgui.text = "YOU GOT ALL ITEMS!!!";}
 
+		PlayerPrefs.SetInt("savworldstatus", init.worldinvstatus);
+
+		PlayerPrefs.SetInt("savworldinvl3tol5val", init.worldinvl3tol5val);
+		PlayerPrefs.SetInt("savworldinvbet2val", init.worldinvbet2val);
+		PlayerPrefs.SetInt("savworldinvl6tol10val", init.worldinvl6tol10val);
+		PlayerPrefs.SetInt("savworldinvbet5val", init.worldinvbet5val);
+		PlayerPrefs.SetInt("savworldinvl11tol15val", init.worldinvl11tol15val);
+		PlayerPrefs.SetInt("savworldinvbet10val", init.worldinvbet10val);
+		PlayerPrefs.SetInt("savworldinvl16tol20val", init.worldinvl16tol20val);
+		PlayerPrefs.SetInt("savworldinvbet20val", init.worldinvbet20val);
+		PlayerPrefs.SetInt("savworldinvl21tol25val", init.worldinvl21tol25val);
+		PlayerPrefs.SetInt("savworldinvbet50val", init.worldinvbet50val);
+		PlayerPrefs.SetInt("savworld2wayval", init.world2wayval);
 		PlayerPrefs.SetInt("creditworld", init.credit);
 		PlayerPrefs.Save();
 	}
