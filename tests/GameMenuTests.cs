@@ -135,8 +135,10 @@ public class GameMenuTests
 		play.Click("buttpaytable");
 		play.Wait(3);
 		var help = play.Script<help>();
+		Assert.Equal("payhelp", play.Object("bghelp").renderer.material.name);
 		play.Click("buttrighthelp");
 		Assert.Equal(3, help.helpstatus);
+		Assert.Equal("gamehelp", play.Object("bghelp").renderer.material.name);
 		Assert.Equal("1.3", play.Text("helplefttxt"));
 		Assert.Equal("2.3", play.Text("helprighttxt"));
 		play.Click("buttrighthelp");
@@ -147,6 +149,7 @@ public class GameMenuTests
 		Assert.Equal("2.3", play.Text("helplefttxt"));
 		play.Click("buttlefthelp");
 		Assert.Equal(2, help.helpstatus);
+		Assert.Equal("linehelp", play.Object("bghelp").renderer.material.name);
 		play.Click("buttspin");
 		Assert.Equal(500, init.credit);
 		play.Click("butthelpgo");
@@ -200,7 +203,7 @@ public class GameMenuTests
 	[Fact]
 	public void G18_out_of_credits_play_again_restarts_with_500_credits()
 	{
-		var play = new Play("quick", ("creditquick", 1), ("gamesquick", 9));
+		var play = new Play("quick", ("creditquick", 1));
 		play.Fix(NoWin);
 		play.Wait(2);
 		play.Click("buttspin");
@@ -232,7 +235,7 @@ public class GameMenuTests
 	[Fact]
 	public void G19_last_game_played_loads_the_high_score_screen()
 	{
-		var play = new Play("world", ("gamesworld", 1));
+		var play = new Play("quick", ("gamesquick", 1));
 		play.Fix(NoWin);
 		play.Wait(2);
 		play.Click("buttspin");
