@@ -1,5 +1,7 @@
 // Test helper: a fresh player in a scene of example/'s table, with its own PlayerPrefs file and the screen's lines kept.
+using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using UnityEngine;
 using Xunit;
@@ -10,17 +12,17 @@ public sealed class Play
 {
 	public readonly StringWriter Screen = new StringWriter();
 
+	/// <summary>The game's static fields as their initializers left them (re-running a type initializer through reflection does nothing on .NET).</summary>
+	static readonly List<(FieldInfo, object)> Initial = typeof(init).Assembly.GetTypes()
+		.SelectMany(t => t.GetFields(BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic))
+		.Where(f => !f.IsLiteral && !f.IsInitOnly).Select(f => (f, f.GetValue(null))).ToList();
+
 	/// <summary>Fresh static game state and settings (less the given PlayerPrefs), then the scene is loaded.</summary>
 	public Play(string scene, params (string key, object value)[] prefs)
 	{
 		Host.Reset();
 		Host.PrefsPath = Path.GetTempFileName();
-		foreach (var type in typeof(init).Assembly.GetTypes())
-		{
-			foreach (var f in type.GetFields(BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic))
-				if (!f.IsLiteral && !f.IsInitOnly) f.SetValue(null, f.FieldType.IsValueType ? System.Activator.CreateInstance(f.FieldType) : null);
-			type.TypeInitializer?.Invoke(null, null);
-		}
+		foreach (var (f, value) in Initial) f.SetValue(null, value);
 		foreach (var (key, value) in prefs)
 			if (value is int i) PlayerPrefs.SetInt(key, i); else PlayerPrefs.SetString(key, (string)value);
 		Host.Output = Screen;
