@@ -951,6 +951,7 @@ public IEnumerator checkscatter()
         }
     public virtual void standbyhelp01()
     {
+        StartCoroutine(checkscatter());
     }
  
     public void Main()
