@@ -609,6 +609,8 @@ public class checkscatterinv : MonoBehaviour {
                 initscript.GuiGamesleft.text=init.freegames.ToString();
                 if (init.lastwin>3*init.totbet) StartCoroutine(bigwinpres());
                 yield return new WaitForSeconds (3);
+                init.helpaktiv=0;
+                initscript.gamerun=0;
                 if (init.freegames > 0)  walze1scr.StartCoroutine(walze1scr.Reel1()); else transscript.StartCoroutine(transscript.free_to_base1());            
             }
             // Base 
