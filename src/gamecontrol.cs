@@ -796,6 +796,7 @@ public class gamecontrol : MonoBehaviour
 							} else
 								initscript.GuiInfoline.text = "Item not Available!";
 						}
+						init.totbet = init.nrwlines * init.bet * init.paysides;
 
 
 
