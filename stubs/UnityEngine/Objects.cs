@@ -172,7 +172,8 @@ namespace UnityEngine
 	public class AudioSource : Behaviour
 	{
 		public AudioClip clip { get; set; }
-		public float volume { get; set; } = 1;
+		float level = 1;
+		public float volume { get => level; set => level = System.Math.Clamp(value, 0, 1); }
 		public bool isPlaying { get; private set; }
 		public void Play() => isPlaying = true;
 		public void Stop() => isPlaying = false;
