@@ -210,12 +210,6 @@ namespace UnityEngine
 		public WaitForSeconds(float seconds) { this.seconds = seconds; }
 	}
 
-	public static class Time
-	{
-		public static float time => Host.time;
-		public static float deltaTime => Host.FrameTime;
-	}
-
 	public static class Application
 	{
 		/// <summary>Loads the registered scene at the end of this frame.</summary>

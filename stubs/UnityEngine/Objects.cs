@@ -108,9 +108,7 @@ namespace UnityEngine
 		public Vector3 eulerAngles { get; set; }
 
 		public void Rotate(float x, float y, float z) => eulerAngles = eulerAngles + new Vector3(x, y, z);
-		public void Rotate(Vector3 angles) => eulerAngles = eulerAngles + angles;
 		public void Translate(float x, float y, float z) => position = position + new Vector3(x, y, z);
-		public void Translate(Vector3 by) => position = position + by;
 		public void LookAt(Transform target) { }
 	}
 
@@ -119,7 +117,6 @@ namespace UnityEngine
 	{
 		Material shared;
 		bool own;
-		public bool enabled { get; set; } = true;
 		public Material material
 		{
 			get { if (!own && shared != null) { shared = shared.Copy(); own = true; } return shared; }
@@ -127,25 +124,16 @@ namespace UnityEngine
 		}
 	}
 
+	/// <summary>A colour with no clamping of alpha; textures, their offsets and scales are for a renderer alone.</summary>
 	public class Material : Object
 	{
-		readonly Dictionary<string, Texture> textures = new Dictionary<string, Texture>();
 		public Color color { get; set; } = Color.white;
-		public Texture mainTexture { get => GetTexture("_MainTex"); set => SetTexture("_MainTex", value); }
-		public Vector2 mainTextureOffset { get; set; }
-		public Vector2 mainTextureScale { get; set; } = new Vector2(1, 1);
 
-		public void SetTexture(string property, Texture texture) => textures[property] = texture;
-		public Texture GetTexture(string property) => textures.TryGetValue(property, out var t) ? t : null;
-		public void SetTextureOffset(string property, Vector2 offset) { if (property == "_MainTex") mainTextureOffset = offset; }
-		public void SetTextureScale(string property, Vector2 scale) { if (property == "_MainTex") mainTextureScale = scale; }
+		public void SetTexture(string property, Texture texture) { }
+		public void SetTextureOffset(string property, Vector2 offset) { }
+		public void SetTextureScale(string property, Vector2 scale) { }
 
-		internal Material Copy()
-		{
-			var m = (Material)MemberwiseClone();
-			foreach (var kv in textures) m.SetTexture(kv.Key, kv.Value);
-			return m;
-		}
+		internal Material Copy() => new Material { name = name, color = color };
 	}
 
 	public class Collider : Component { }
@@ -174,9 +162,7 @@ namespace UnityEngine
 		public AudioClip clip { get; set; }
 		float level = 1;
 		public float volume { get => level; set => level = System.Math.Clamp(value, 0, 1); }
-		public bool isPlaying { get; private set; }
-		public void Play() => isPlaying = true;
-		public void Stop() => isPlaying = false;
+		public void Play() { }
 		public static void PlayClipAtPoint(AudioClip clip, Vector3 position, float volume) { }
 	}
 
@@ -192,7 +178,6 @@ namespace UnityEngine
 
 	public class GUITexture : Behaviour
 	{
-		public Texture texture { get; set; }
 		public bool HitTest(Vector3 screenPosition, Camera camera) => false;
 	}
 
