@@ -3,8 +3,6 @@ using Xunit;
 
 public class GameMenuTests
 {
-	static readonly int[] NoWin = { 1, 2, 3, 4, 5, 6, 7, 1, 2, 3, 4, 5, 6, 7, 1 };
-
 	[Fact]
 	public void G9_magic_swaps_two_picked_symbols_while_the_timer_runs_then_checks_the_lines()
 	{
@@ -94,7 +92,7 @@ public class GameMenuTests
 	public void G13_leaving_the_inventory_brings_the_reels_back_and_the_spin_button_works()
 	{
 		var play = new Play("quick");
-		play.Fix(NoWin);
+		play.Fix(Play.NoWin);
 		play.Wait(2);
 		play.Click("buttgetbuy");
 		play.Wait(4);
@@ -130,7 +128,7 @@ public class GameMenuTests
 	public void G15_help_pages_turn_both_ways_and_the_game_goes_on_after_leaving()
 	{
 		var play = new Play("world");
-		play.Fix(NoWin);
+		play.Fix(Play.NoWin);
 		play.Wait(2);
 		play.Click("buttpaytable");
 		play.Wait(3);
@@ -181,7 +179,7 @@ public class GameMenuTests
 	public void G17_exit_asks_first_no_goes_back_to_play_yes_saves_and_leaves()
 	{
 		var play = new Play("quick");
-		play.Fix(NoWin);
+		play.Fix(Play.NoWin);
 		play.Wait(2);
 		play.Click("btnexit");
 		Assert.Equal("Really leave?", play.Text("headleavemenu"));
@@ -204,7 +202,7 @@ public class GameMenuTests
 	public void G18_out_of_credits_play_again_restarts_with_500_credits()
 	{
 		var play = new Play("quick", ("creditquick", 1));
-		play.Fix(NoWin);
+		play.Fix(Play.NoWin);
 		play.Wait(2);
 		play.Click("buttspin");
 		play.Wait(8);
@@ -236,7 +234,7 @@ public class GameMenuTests
 	public void G19_last_game_played_loads_the_high_score_screen()
 	{
 		var play = new Play("quick", ("gamesquick", 1));
-		play.Fix(NoWin);
+		play.Fix(Play.NoWin);
 		play.Wait(2);
 		play.Click("buttspin");
 		play.Wait(9);
@@ -249,7 +247,7 @@ public class GameMenuTests
 	public void G19_casino_out_of_credits_loads_the_high_score_screen()
 	{
 		var play = new Play("casino", ("creditcas", 1));
-		play.Fix(NoWin);
+		play.Fix(Play.NoWin);
 		play.Wait(2);
 		play.Click("buttspin");
 		play.Wait(9);

@@ -3,7 +3,6 @@ using Xunit;
 
 public class GameTests
 {
-	static readonly int[] NoWin = { 1, 2, 3, 4, 5, 6, 7, 1, 2, 3, 4, 5, 6, 7, 1 };
 	// Scatters (symbol 0) on reels 1, 2 and 3, none on line 1 (the middle row).
 	static readonly int[] ThreeScatters = { 0, 1, 3, 4, 0, 5, 6, 2, 0, 2, 3, 4, 5, 6, 7 };
 
@@ -17,7 +16,7 @@ public class GameTests
 	public void G1_spin_takes_the_bet_stops_the_reels_and_frees_the_spin_button()
 	{
 		var play = new Play("quick");
-		play.Fix(NoWin);
+		play.Fix(Play.NoWin);
 		play.Wait(2);
 		play.Click("buttspin");
 		play.Wait(0.5f);
@@ -111,7 +110,7 @@ public class GameTests
 	public void G4_pay_button_switches_both_ways_on_and_off_with_its_total_bet()
 	{
 		var play = new Play("quick", ("savquick2wayval", 1));
-		play.Fix(NoWin);
+		play.Fix(Play.NoWin);
 		play.Wait(2);
 		play.Click("buttpay");
 		play.Wait(1);
@@ -229,7 +228,7 @@ public class GameTests
 		Assert.Equal(550, init.credit);
 		play.Click("buttspin");
 		for (int t = 0; t < 400 && !play.Script<init>().basescreen; t++) WaitFixed(play, ThreeScatters, 1);
-		WaitFixed(play, NoWin, 5);
+		WaitFixed(play, Play.NoWin, 5);
 		Assert.Contains($"infotrans: You win {100 * free} Credits /  at Freegame!!!", play.Screen.ToString());
 		Assert.Equal("Spin", play.Text("GuiGamesleft"));
 		Assert.Equal("Push Spin Button!", play.Text("GuiInfoline"));

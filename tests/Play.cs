@@ -39,6 +39,9 @@ public sealed class Play
 	public GameObject Object(string name) => Host.scene.Find(name);
 	public string Text(string name) => Object(name).GetComponent<TextMesh>().text;
 
+	/// <summary>Reels that pay no line and show no scatter.</summary>
+	public static readonly int[] NoWin = { 1, 2, 3, 4, 5, 6, 7, 1, 2, 3, 4, 5, 6, 7, 1 };
+
 	/// <summary>The reels of the next spins stop on these symbols (reel by reel, rows 1-3), through init.capture.</summary>
 	public void Fix(params int[] symbols)
 	{
