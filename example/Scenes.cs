@@ -48,7 +48,10 @@ public static class Scenes
 		Add<AudioSource>("gamecontrol");
 		Add<gamecontrol>("gamecontrol");
 		Add<checkscatterinv>("gamecontrol");
-		Add<init>("init").gamemode = gamemode;
+		var initscript = Add<init>("init");
+		initscript.gamemode = gamemode;
+		initscript.GuiCredit = Add<TextMesh>("creditgui"); // one label each for gamecontrol's and init's fields
+		initscript.Guiscore = Add<TextMesh>("scoregui");
 		Add<help>("help");
 		Add<walze1inv>("walze1");
 		Add<walze2inv>("walze2");

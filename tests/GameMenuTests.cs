@@ -23,7 +23,7 @@ public class GameMenuTests
 		Assert.Equal("0", play.Text("GuiTimeleft"));
 		Assert.Contains("Line 1 wins from left to right 40", play.Screen.ToString());
 		Assert.Equal(539, init.credit);
-		Assert.Equal("539", play.Text("GuiCredit"));
+		Assert.Equal("539", play.Text("creditgui"));
 		Assert.Empty(Host.Errors);
 	}
 
@@ -105,7 +105,7 @@ public class GameMenuTests
 		Assert.False(play.Script<gamecontrol>().gameisover);
 		play.Click("buttspin");
 		Assert.Equal(499, init.credit);
-		Assert.Equal("499", play.Text("GuiCredit"));
+		Assert.Equal("499", play.Text("creditgui"));
 		Assert.Empty(Host.Errors);
 	}
 

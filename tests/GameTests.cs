@@ -23,7 +23,7 @@ public class GameTests
 		Assert.Equal("GOOD  LUCK!!!", play.Text("GuiInfoline"));
 		play.Wait(8);
 		Assert.Equal(499, init.credit);
-		Assert.Equal("499", play.Text("GuiCredit"));
+		Assert.Equal("499", play.Text("creditgui"));
 		Assert.Equal(0, play.Script<init>().gamerun);
 		Assert.Equal("Push Spin Button!", play.Text("GuiInfoline"));
 		play.Click("buttspin");
@@ -32,7 +32,7 @@ public class GameTests
 	}
 
 	[Fact]
-	public void G0_scene_start_restores_credit_games_lines_bet_and_pay_sides()
+	public void G0_scene_start_restores_credit_games_lines_bet_and_pay_sides_on_the_labels_the_spins_use()
 	{
 		var play = new Play("magic", ("creditmagic", 750), ("gamesmagic", 9), ("magicwinlines", 3), ("betmagic", 2),
 			("paysidesmagic", 2), ("savmagic2wayval", 1), ("savmagicinvbet2val", 1));
@@ -45,6 +45,10 @@ public class GameTests
 		Assert.Equal(1, init.magic2wayval);
 		Assert.Equal("Push Button Spin!", play.Text("GuiInfoline"));
 		Assert.Equal("Next Item: Lines 4-5\n at 1000 Credits", play.Text("nextlevelgui"));
+		play.Fix(Play.NoWin);
+		play.Click("buttspin");
+		play.Wait(8);
+		Assert.Equal("738", play.Text("creditgui")); // the spin's credit on the label that showed the start credit
 		Assert.Empty(Host.Errors);
 	}
 
@@ -121,7 +125,7 @@ public class GameTests
 		Assert.Equal(1, PlayerPrefs.GetInt("paysidesquick"));
 		play.Click("buttspin");
 		play.Wait(8);
-		Assert.Equal("499", play.Text("GuiCredit"));
+		Assert.Equal("499", play.Text("creditgui"));
 		Assert.Empty(Host.Errors);
 	}
 
@@ -136,7 +140,7 @@ public class GameTests
 		var screen = play.Screen.ToString();
 		Assert.Contains("GuiInfoline: Line 1 wins from left to right 120", screen);
 		Assert.Contains("GuiInfoline: Line 1 wins from right to left 120", screen);
-		Assert.Equal("736", play.Text("GuiCredit"));
+		Assert.Equal("736", play.Text("creditgui"));
 		Assert.Equal("240", play.Text("Guinewwin"));
 		Assert.Equal(736, PlayerPrefs.GetInt("creditworld"));
 		Assert.Empty(Host.Errors);
@@ -152,8 +156,8 @@ public class GameTests
 		play.Click("buttspin");
 		play.Wait(6);
 		Assert.Equal("5 x Scatter = 400", play.Text("GuiInfoline"));
-		Assert.Equal("699", play.Text("GuiCredit"));
-		Assert.Equal("470", play.Text("Guiscore"));
+		Assert.Equal("699", play.Text("creditgui"));
+		Assert.Equal("470", play.Text("scoregui"));
 		Assert.Equal(470, PlayerPrefs.GetInt("scorecas"));
 		play.Wait(4);
 		Assert.Equal("loading Bonus Game", play.Text("infotrans"));
@@ -176,7 +180,7 @@ public class GameTests
 		play.Click("butthelpgo");
 		play.Wait(4);
 		Assert.Equal("3 x Scatter = 100", play.Text("GuiInfoline"));
-		Assert.Equal("600", play.Text("GuiCredit"));
+		Assert.Equal("600", play.Text("creditgui"));
 		play.Wait(4);
 		Assert.Equal("3", play.Text("Guipicksleft"));
 		Assert.Empty(Host.Errors);
