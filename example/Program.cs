@@ -1,5 +1,5 @@
 // Starts the game headless: loads the start screen, then reads the player's input from standard input,
-// one command a line: `click NAME`, `type TEXT`, `wait SECONDS`. Ends at end of input or when the game quits.
+// one command a line: `click NAME`, `type TEXT`, `swipe DX`, `wait SECONDS`. Ends at end of input or when the game quits.
 using System;
 using System.Globalization;
 using UnityEngine;
@@ -15,6 +15,7 @@ while (!Host.QuitRequested && (line = Console.ReadLine()) != null)
 	{
 		case "click": Host.Click(argument); break;
 		case "type": Host.Type(argument); break;
+		case "swipe": Host.Swipe(float.Parse(argument, CultureInfo.InvariantCulture)); break;
 		case "wait": Host.Run(float.Parse(argument, CultureInfo.InvariantCulture)); break;
 	}
 }

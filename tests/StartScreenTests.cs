@@ -101,6 +101,22 @@ public class StartScreenTests
 	}
 
 	[Fact]
+	public void S6_a_swipe_turns_the_wall_of_fame_while_it_is_shown()
+	{
+		var play = new Play("startscreen");
+		play.Wait(3);
+		play.Click("butthi");
+		play.Wait(3);
+		Host.Swipe(120);
+		Assert.Equal(-72f, play.Object("center").transform.eulerAngles.y, 3); // 120 / (1024 / 360) * -1.2
+		play.Click("buttbackhs");
+		play.Wait(3);
+		Host.Swipe(120);
+		Assert.Equal(-72f, play.Object("center").transform.eulerAngles.y, 3);
+		Assert.Empty(Host.Errors);
+	}
+
+	[Fact]
 	public void S7_credits_panel_shows_the_credits_and_goes_back()
 	{
 		var play = new Play("startscreen");

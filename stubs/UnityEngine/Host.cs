@@ -1,6 +1,6 @@
 // Stand-in for the Unity player itself: holds the scene, runs the frames (Start once, Update, the coroutines, OnGUI),
 // loads the scenes that the host registered, wires each script's public fields by name as a scene file would,
-// and takes a player's clicks and typing. Time is simulated: every frame lasts FrameTime seconds.
+// and takes a player's clicks, swipes and typing. Time is simulated: every frame lasts FrameTime seconds.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -47,6 +47,7 @@ namespace UnityEngine
 		internal static GameObject clickedObject;
 		internal static string clickedGui;
 		internal static string typedText;
+		internal static Touch[] touches = new Touch[0];
 
 		public static void Register(string sceneName, Action build) => scenes[sceneName] = build;
 
@@ -60,6 +61,7 @@ namespace UnityEngine
 			clickedObject = null;
 			clickedGui = null;
 			typedText = null;
+			touches = new Touch[0];
 		}
 
 		internal static void Print(string line) => Output.WriteLine(line);
@@ -133,6 +135,7 @@ namespace UnityEngine
 			time += FrameTime;
 			clickedObject = null;
 			clickedGui = null;
+			touches = new Touch[0];
 			if (pendingLoad != null) Load(pendingLoad);
 		}
 
@@ -147,6 +150,13 @@ namespace UnityEngine
 		{
 			clickedObject = scene.Find(name);
 			clickedGui = clickedObject == null ? name : null;
+			Frame();
+		}
+
+		/// <summary>A finger that moves dx pixels along x, seen by Input's touches for the next frame.</summary>
+		public static void Swipe(float dx)
+		{
+			touches = new[] { new Touch { phase = TouchPhase.Moved, deltaPosition = new Vector2(dx, 0) } };
 			Frame();
 		}
 

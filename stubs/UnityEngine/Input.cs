@@ -1,5 +1,6 @@
 // Stand-in for Unity's input and immediate-mode GUI (UnityEngine: Input, Touch, TouchPhase, Physics, GUI):
-// the host's clicks and typed text come in through Host.Click and Host.Type; there is no mouse, touch screen or drawing.
+// the host's clicks, swipes and typed text come in through Host.Click, Host.Swipe and Host.Type; there is no mouse,
+// touch screen or drawing.
 namespace UnityEngine
 {
 	public enum TouchPhase { Began, Moved, Stationary, Ended, Canceled }
@@ -15,8 +16,8 @@ namespace UnityEngine
 	{
 		public static Vector3 mousePosition => new Vector3();
 		public static bool GetMouseButtonDown(int button) => button == 0 && Host.clickedObject != null;
-		public static int touchCount => 0;
-		public static Touch[] touches => new Touch[0];
+		public static int touchCount => Host.touches.Length;
+		public static Touch[] touches => Host.touches;
 		public static Touch GetTouch(int index) => touches[index];
 	}
 
