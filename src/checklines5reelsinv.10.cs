@@ -27,7 +27,7 @@ public partial class checklines5reelsinv : MonoBehaviour
 					CheckSymbol(1, bjr.initscript.symb1spriteMaterial, bjr.initscript.symb1snd, 40, 20, 60, 80);
 					CheckSymbol(2, bjr.initscript.symb2spriteMaterial, bjr.initscript.symb2snd, 30, 15, 45, 60);
 					CheckSymbol(3, bjr.initscript.symb3spriteMaterial, bjr.initscript.symb3snd, 20, 10, 30, 40);
-					CheckSymbol(4, bjr.initscript.symb4spriteMaterial, bjr.initscript.symb4snd, 10, 5, 25, 20);
+					CheckSymbol(4, bjr.initscript.symb4spriteMaterial, bjr.initscript.symb4snd, 10, 5, 15, 20);
 					CheckSymbol(5, bjr.initscript.symb5spriteMaterial, bjr.initscript.symb5snd, 8, 4, 12, 16);
 					CheckSymbol(6, bjr.initscript.symb6spriteMaterial, bjr.initscript.symb6snd, 4, 2, 6, 8);
 					CheckSymbol(7, bjr.initscript.symb7spriteMaterial, bjr.initscript.symb7snd, 4, 2, 6, 8);
