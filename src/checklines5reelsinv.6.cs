@@ -1618,7 +1618,7 @@ public partial class checklines5reelsinv : MonoBehaviour
                 symb3.renderer.material = initscript.symbwildspriteMaterial;
                 symb2.renderer.material = initscript.symb4spriteMaterial;
                 initscript.wline1 = 1;
-                init.newwin = init.newwin + 25;
+                init.newwin = init.newwin + 15;
                 StartCoroutine(this.Aniw5p2());
                 StartCoroutine(this.Aniw4p2());
                 StartCoroutine(this.Aniw3p2());
