@@ -191,7 +191,7 @@ using UnityEngine;
 							_checklines5reelsinv_factored_self_25.blinkline = _checklines5reelsinv_factored_self_25.blinkline + 1;
 							if (_checklines5reelsinv_factored_self_25.blinkline < (3))
 							{
-								_checklines5reelsinv_factored_self_25.StartCoroutine_Auto(_checklines5reelsinv_factored_self_25.blinkwl01p2());
+								_checklines5reelsinv_factored_self_25.StartCoroutine_Auto(_checklines5reelsinv_factored_self_25.blinkwl01p1());
 							}
 							YieldDefault(1);
 							return false;
@@ -235,7 +235,7 @@ using UnityEngine;
 						case 1:
 							return false;
 						case 2:
-							_checklines5reelsinv_factored_self_29.StartCoroutine_Auto(_checklines5reelsinv_factored_self_29.blinkwl01p1());
+							_checklines5reelsinv_factored_self_29.StartCoroutine_Auto(_checklines5reelsinv_factored_self_29.blinkwl01p2());
 							YieldDefault(1);
 							return false;
 						default:
