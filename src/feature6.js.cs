@@ -421,7 +421,6 @@ public class feature6 : MonoBehaviour
 
             if (!item02picked)
             {
-                itemval02 = UnityEngine.Random.Range(1, 10);
 
                 if (itemval02 == 1)
                     itemobj02val.GetComponent<Renderer>().material = plus1matgrey;
@@ -449,7 +448,6 @@ public class feature6 : MonoBehaviour
 
             if (!item03picked)
             {
-                itemval03 = UnityEngine.Random.Range(1, 10);
 
                 if (itemval03 == 1)
                     itemobj03val.GetComponent<Renderer>().material = plus1matgrey;
@@ -477,7 +475,6 @@ public class feature6 : MonoBehaviour
 
             if (!item04picked)
             {
-                itemval04 = UnityEngine.Random.Range(1, 10);
 
                 if (itemval04 == 1)
                     itemobj04val.GetComponent<Renderer>().material = plus1matgrey;
@@ -505,7 +502,6 @@ public class feature6 : MonoBehaviour
 
             if (!item05picked)
             {
-                itemval05 = UnityEngine.Random.Range(1, 10);
 
                 if (itemval05 == 1)
                     itemobj05val.GetComponent<Renderer>().material = plus1matgrey;
