@@ -3,6 +3,11 @@ using System.Collections.Generic;
 using UnityEngine;
 
 public partial class gifttimer : MonoBehaviour {
+	private void zerovalalpha(Renderer r) {
+		Color c = r.material.color;
+		c.a = 0;
+		r.material.color = c;
+	}
 	public IEnumerator buycome () {
         if (PlayerPrefs.HasKey("payed"))
         {
@@ -354,6 +359,18 @@ if (initscript.gamemode == 4)
             bet50_val.renderer.material = notavailmat;
 
         }
+
+        zerovalalpha(lines4_5val.renderer);
+        zerovalalpha(lines6_10val.renderer);
+        zerovalalpha(lines11_15val.renderer);
+        zerovalalpha(lines16_20val.renderer);
+        zerovalalpha(lines21_25val.renderer);
+        zerovalalpha(lines2way_val.renderer);
+        zerovalalpha(bet2_val.renderer);
+        zerovalalpha(bet5_val.renderer);
+        zerovalalpha(bet10_val.renderer);
+        zerovalalpha(bet20_val.renderer);
+        zerovalalpha(bet50_val.renderer);
 
 
 
