@@ -97,6 +97,7 @@ public class help : MonoBehaviour {
 		initscript.buttdummy = butthelpgo;
 		initscript.StartCoroutine(initscript.anibuttonsqr());
 		StartCoroutine(helpgo());
+		yield break;
 		}	
 			
 	if (hit.collider == buttlefthelp.collider) 
