@@ -190,7 +190,7 @@ public class highscore : MonoBehaviour
 		if (score > 0)
 		{
 			Guiservmess.text = "Connecting to Server";
-			string highscore_url = addScoreUrl + "name=" + initscript.playername + "&score=" + score + "&ident=" + ident;
+			string highscore_url = addScoreUrl + "name=" + WWW.EscapeURL(initscript.playername) + "&score=" + score + "&ident=" + ident;
 			highscore_url = highscore_url.ToString();
 			WWW hs_post = new WWW(highscore_url);
 			yield return hs_post;
@@ -209,7 +209,7 @@ public class highscore : MonoBehaviour
 	
 	public virtual IEnumerator getScores ()
 	{
-		string hifiveurl = highscoreUrl + "player=" + initscript.playername;
+		string hifiveurl = highscoreUrl + "player=" + WWW.EscapeURL(initscript.playername);
 		hifiveurl = hifiveurl.ToString();
 		print("hi5" + hifiveurl);
 		WWW hs_get = new WWW(hifiveurl);

@@ -1,5 +1,5 @@
 // Stand-in for Unity's WWW: a real HTTP GET through HttpClient. A coroutine that yields it waits until it is done;
-// error is null on success, text is the body.
+// error is null on success, text is the body. EscapeURL form-encodes a query value.
 using System.Net.Http;
 using System.Threading.Tasks;
 
@@ -24,6 +24,8 @@ namespace UnityEngine
 				catch (System.Exception e) { failure = e.Message; return ""; }
 			});
 		}
+
+		public static string EscapeURL(string s) => System.Net.WebUtility.UrlEncode(s);
 
 		public bool isDone => request.IsCompleted;
 		public string text => isDone ? request.Result : "";
