@@ -166,6 +166,14 @@ public class linemani : MonoBehaviour
 	{
 		setwinlines();
 	}
+
+	private void dimlinesabove()
+	{
+		GameObject[] wls = { wl02, wl03, wl04, wl05, wl06, wl07, wl08, wl09, wl10, wl11, wl12, wl13, wl14, wl15, wl16, wl17, wl18, wl19, wl20, wl21, wl22, wl23, wl24, wl25 };
+		Material[] inakt = { wl02inaktMaterial, wl03inaktMaterial, wl04inaktMaterial, wl05inaktMaterial, wl06inaktMaterial, wl07inaktMaterial, wl08inaktMaterial, wl09inaktMaterial, wl10inaktMaterial, wl11inaktMaterial, wl12inaktMaterial, wl13inaktMaterial, wl14inaktMaterial, wl15inaktMaterial, wl16inaktMaterial, wl17inaktMaterial, wl18inaktMaterial, wl19inaktMaterial, wl20inaktMaterial, wl21inaktMaterial, wl22inaktMaterial, wl23inaktMaterial, wl24inaktMaterial, wl25inaktMaterial };
+		for (int i = init.nrwlines - 1; i < wls.Length; i++)
+			wls[i].GetComponent<Renderer>().material = inakt[i];
+	}
 	
 	public virtual void  setwinlines()
 	{
@@ -492,6 +500,7 @@ public class linemani : MonoBehaviour
 				StartCoroutine_Auto(notavailaway());
 			} else {
 				Guibet.text = init.bet.ToString();
+				initscript.totbetstrg = init.totbet.ToString();
 				PlayerPrefs.SetInt("betquick", init.bet);
 				PlayerPrefs.Save();
 			}
@@ -570,6 +579,7 @@ public class linemani : MonoBehaviour
 				StartCoroutine_Auto(notavailaway());
 			} else {
 				Guibet.text = init.bet.ToString();
+				initscript.totbetstrg = init.totbet.ToString();
 				PlayerPrefs.SetInt("betmagic", init.bet);
 				PlayerPrefs.Save();
 			}
@@ -648,6 +658,7 @@ public class linemani : MonoBehaviour
 				StartCoroutine_Auto(notavailaway());
 			} else {
 				Guibet.text = init.bet.ToString();
+				initscript.totbetstrg = init.totbet.ToString();
 				PlayerPrefs.SetInt("betworld", init.bet);
 				PlayerPrefs.Save();
 			}
@@ -887,9 +898,12 @@ public class linemani : MonoBehaviour
 				initscript.GuiInfoline.text = "Not enough credits!";
 				init.nrwlines--;
 				setwinlines();
+				dimlinesabove();
 				StartCoroutine_Auto(notavailaway());
 			} else {
 				Guilines.text = init.nrwlines.ToString();
+				initscript.nrwlinesstrg = init.nrwlines.ToString();
+				initscript.totbetstrg = init.totbet.ToString();
 				if (initscript.gamemode == 0)
 					PlayerPrefs.SetInt("quickwinlines", init.nrwlines);
 				if (initscript.gamemode == 2)
@@ -966,6 +980,8 @@ public class linemani : MonoBehaviour
 			}
 
 			init.totbet = init.nrwlines * init.bet * init.paysides;
+			initscript.nrwlinesstrg = init.nrwlines.ToString();
+			initscript.totbetstrg = init.totbet.ToString();
 			if (initscript.gamemode == 0)
 				PlayerPrefs.SetInt("quickwinlines", init.nrwlines);
 			if (initscript.gamemode == 2)
