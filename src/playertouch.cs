@@ -31,8 +31,8 @@ public class playertouch : MonoBehaviour {
         int touchCount = touches.Length;
         while (i < touchCount) {
             if (this.texture.HitTest(touches[i].position, this.babecam) && Input.touchCount > 0) {
-                if (Input.GetTouch(0).phase == TouchPhase.Began) {
-                    touchPosition = Input.GetTouch(0).position;
+                if (touches[i].phase == TouchPhase.Began) {
+                    touchPosition = touches[i].position;
                     if (this.gamecontrscr.playeralive == alive) {
                         Vector3 position = this.player.transform.position;
                         position.y = touchPosition.y;
