@@ -284,7 +284,7 @@ public class walloffame : MonoBehaviour
 					touched = true;
 					
 					Vector2 touchDeltaPosition = Input.GetTouch(0).deltaPosition; 
-					anglefaktor = Screen.width / 360;
+					anglefaktor = Screen.width / 360f;
 					spinangle = touchDeltaPosition.x / anglefaktor * -1.2f;
 					
 					center.transform.Rotate(0, spinangle, 0);

@@ -108,11 +108,11 @@ public class StartScreenTests
 		play.Click("butthi");
 		play.Wait(3);
 		Host.Swipe(120);
-		Assert.Equal(-72f, play.Object("center").transform.eulerAngles.y, 3); // 120 / (1024 / 360) * -1.2
+		Assert.Equal(-50.625f, play.Object("center").transform.eulerAngles.y, 3); // 120 / (1024 / 360f) * -1.2
 		play.Click("buttbackhs");
 		play.Wait(3);
 		Host.Swipe(120);
-		Assert.Equal(-72f, play.Object("center").transform.eulerAngles.y, 3);
+		Assert.Equal(-50.625f, play.Object("center").transform.eulerAngles.y, 3);
 		Assert.Empty(Host.Errors);
 	}
 
