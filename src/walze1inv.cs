@@ -495,7 +495,7 @@ public class walze1inv : MonoBehaviour
 
 	public virtual void mathw1p4()
 	{
-		valw1p4 = UnityEngine.Random.Range(0, 8);
+		valw1p4 = UnityEngine.Random.Range(0, 9);
 		if (valw1p4 == 0)
 		{
 			w1p4.renderer.material = initscript.symb0spriteMaterial;
@@ -536,7 +536,7 @@ public class walze1inv : MonoBehaviour
 
 	public virtual void mathw1p5()
 	{
-		valw1p5 = UnityEngine.Random.Range(0, 8);
+		valw1p5 = UnityEngine.Random.Range(0, 9);
 		if (valw1p5 == 0)
 		{
 			w1p5.renderer.material = initscript.symb0spriteMaterial;
@@ -577,7 +577,7 @@ public class walze1inv : MonoBehaviour
 
 	public virtual void mathw1p6()
 	{
-		valw1p6 = UnityEngine.Random.Range(0, 8);
+		valw1p6 = UnityEngine.Random.Range(0, 9);
 		if (valw1p6 == 0)
 		{
 			w1p6.renderer.material = initscript.symb0spriteMaterial;
@@ -808,10 +808,12 @@ public class walze1inv : MonoBehaviour
 				if (stepsr1 == 22)
 				{
 					w1p6.transform.Rotate(0f, 0f, -90f);
+					mathw1p6();
 				}
 				if (stepsr1 == 24)
 				{
 					w1p5.transform.Rotate(0f, 0f, -90f);
+					mathw1p5();
 				}
 				if (stepsr1 == 26)
 				{
