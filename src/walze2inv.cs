@@ -217,7 +217,7 @@ public class walze2inv : MonoBehaviour
 
     public virtual void mathw2p4()
     {
-        valw2p4 = UnityEngine.Random.Range(0, 8);
+        valw2p4 = UnityEngine.Random.Range(0, 9);
         if (valw2p4 == 0) w2p4.renderer.material = initscript.symb0spriteMaterial;
         if (valw2p4 == 1) w2p4.renderer.material = initscript.symb1spriteMaterial;
         if (valw2p4 == 2) w2p4.renderer.material = initscript.symb2spriteMaterial;
@@ -231,7 +231,7 @@ public class walze2inv : MonoBehaviour
 
     public virtual void mathw2p5()
     {
-        valw2p5 = UnityEngine.Random.Range(0, 8);
+        valw2p5 = UnityEngine.Random.Range(0, 9);
         if (valw2p5 == 0) w2p5.renderer.material = initscript.symb0spriteMaterial;
         if (valw2p5 == 1) w2p5.renderer.material = initscript.symb1spriteMaterial;
         if (valw2p5 == 2) w2p5.renderer.material = initscript.symb2spriteMaterial;
@@ -245,7 +245,7 @@ public class walze2inv : MonoBehaviour
 
     public virtual void mathw2p6()
     {
-        valw2p6 = UnityEngine.Random.Range(0, 8);
+        valw2p6 = UnityEngine.Random.Range(0, 9);
         if (valw2p6 == 0) w2p6.renderer.material = initscript.symb0spriteMaterial;
         if (valw2p6 == 1) w2p6.renderer.material = initscript.symb1spriteMaterial;
         if (valw2p6 == 2) w2p6.renderer.material = initscript.symb2spriteMaterial;
@@ -425,8 +425,17 @@ public class walze2inv : MonoBehaviour
                     mathw2p1();
                 }
 
-                if (stepsr2 == 22) w2p6.transform.Rotate(0, 0, -90);
-                if (stepsr2 == 24) w2p5.transform.Rotate(0, 0, -90);
+                if (stepsr2 == 22)
+                {
+                    w2p6.transform.Rotate(0, 0, -90);
+                    mathw2p6();
+                }
+
+                if (stepsr2 == 24)
+                {
+                    w2p5.transform.Rotate(0, 0, -90);
+                    mathw2p5();
+                }
 
                 if (stepsr2 == 26)
                 {
