@@ -204,7 +204,7 @@ if(initscript.gamemode == 4){
 	}
 	
 	public virtual void mathw3p4(){
-		valw3p4 = Random.Range(0, 8);
+		valw3p4 = Random.Range(0, 9);
 	
 		if(valw3p4 == 0) w3p4.renderer.material = initscript.symb0spriteMaterial;
 		if(valw3p4 == 1) w3p4.renderer.material = initscript.symb1spriteMaterial;
@@ -218,7 +218,7 @@ if(initscript.gamemode == 4){
 	}
 
 	public virtual void mathw3p5(){
-		valw3p5 = Random.Range(0, 8);
+		valw3p5 = Random.Range(0, 9);
 	
 		if(valw3p5 == 0) w3p5.renderer.material = initscript.symb0spriteMaterial;
 		if(valw3p5 == 1) w3p5.renderer.material = initscript.symb1spriteMaterial;
@@ -232,7 +232,7 @@ if(initscript.gamemode == 4){
 	}
 
 	public virtual void mathw3p6(){
-		valw3p6 = Random.Range(0, 8);
+		valw3p6 = Random.Range(0, 9);
 	
 		if(valw3p6 == 0) w3p6.renderer.material = initscript.symb0spriteMaterial;
 		if(valw3p6 == 1) w3p6.renderer.material = initscript.symb1spriteMaterial;
@@ -383,10 +383,12 @@ if(initscript.gamemode == 4){
 			}
 			if(stepsr3 == 22) {
 		w3p6.transform.Rotate(0,0,-90);
+		mathw3p6();
 
 			}
 			if(stepsr3 == 24) {
 		w3p5.transform.Rotate(0,0,-90);
+		mathw3p5();
 
 			}
 			if(stepsr3 == 26) {
