@@ -342,7 +342,7 @@ public class walze4inv : MonoBehaviour
 
     public virtual void mathw4p4()
     {
-        valw4p4 = UnityEngine.Random.Range(0, 8);
+        valw4p4 = UnityEngine.Random.Range(0, 9);
         if (valw4p4 == 0)
             w4p4.renderer.material = initscript.symb0spriteMaterial;
         if (valw4p4 == 1)
@@ -365,7 +365,7 @@ public class walze4inv : MonoBehaviour
 
     public virtual void mathw4p5()
     {
-        valw4p5 = UnityEngine.Random.Range(0, 8);
+        valw4p5 = UnityEngine.Random.Range(0, 9);
         if (valw4p5 == 0)
             w4p5.renderer.material = initscript.symb0spriteMaterial;
         if (valw4p5 == 1)
@@ -388,7 +388,7 @@ public class walze4inv : MonoBehaviour
 
     public virtual void mathw4p6()
     {
-        valw4p6 = UnityEngine.Random.Range(0, 8);
+        valw4p6 = UnityEngine.Random.Range(0, 9);
         if (valw4p6 == 0)
             w4p6.renderer.material = initscript.symb0spriteMaterial;
         if (valw4p6 == 1)
@@ -569,9 +569,15 @@ public class walze4inv : MonoBehaviour
                     mathw4p1();
                 }
                 if (stepsr4 == 22)
+                {
                     w4p6.transform.Rotate(0, 0, -90);
+                    mathw4p6();
+                }
                 if (stepsr4 == 24)
+                {
                     w4p5.transform.Rotate(0, 0, -90);
+                    mathw4p5();
+                }
                 if (stepsr4 == 26)
                 {
                     w4p4.transform.Rotate(0, 0, -90);
