@@ -546,7 +546,7 @@ public class walze5inv : MonoBehaviour
     }
     public virtual void  mathw5p4 ()
     {
-        valw5p4 = UnityEngine.Random.Range(0, 8);
+        valw5p4 = UnityEngine.Random.Range(0, 9);
         if (valw5p4 == 0)
         {
             w5p4.renderer.material = initscript.symb0spriteMaterial;
@@ -586,7 +586,7 @@ public class walze5inv : MonoBehaviour
     }
     public virtual void  mathw5p5 ()
     {
-        valw5p5 = UnityEngine.Random.Range(0, 8);
+        valw5p5 = UnityEngine.Random.Range(0, 9);
         if (valw5p5 == 0)
         {
             w5p5.renderer.material = initscript.symb0spriteMaterial;
@@ -626,7 +626,7 @@ public class walze5inv : MonoBehaviour
     }
     public virtual void  mathw5p6 ()
     {
-        valw5p6 = UnityEngine.Random.Range(0, 8);
+        valw5p6 = UnityEngine.Random.Range(0, 9);
         if (valw5p6 == 0)
         {
             w5p6.renderer.material = initscript.symb0spriteMaterial;
@@ -822,10 +822,12 @@ public class walze5inv : MonoBehaviour
                 if (stepsr5 == 22)
                 {
                     w5p6.transform.Rotate(0, 0, -90);
+                    mathw5p6();
                 }
                 if (stepsr5 == 24)
                 {
                     w5p5.transform.Rotate(0, 0, -90);
+                    mathw5p5();
                 }
                 if (stepsr5 == 26)
                 {
