@@ -147,6 +147,18 @@ public class GameTests
 	}
 
 	[Fact]
+	public void G5_three_wilds_and_a_four_from_the_right_pay_the_four_of_a_kind()
+	{
+		var play = new Play("quick", ("savquick2wayval", 1), ("paysidesquick", 2));
+		play.Fix(1, 7, 2, 3, 4, 5, 6, 0, 1, 2, 0, 3, 5, 0, 6);
+		play.Wait(2);
+		play.Click("buttspin");
+		play.Wait(10);
+		Assert.Contains("GuiInfoline: Line 1 wins from right to left 15", play.Screen.ToString());
+		Assert.Empty(Host.Errors);
+	}
+
+	[Fact]
 	public void G6_five_scatters_pay_400_to_credit_and_casino_score_then_the_bonus()
 	{
 		var play = new Play("casino", ("creditcas", 300), ("scorecas", 70));
@@ -195,6 +207,8 @@ public class GameTests
 		play.Click("buttspin");
 		play.Wait(12);
 		var feature = play.Script<feature6>();
+		string Value(string pot) => play.Object(pot + "val").renderer.material.name;
+		var unpicked = Value("itemobj03");
 		play.Click("itemobj02");
 		play.Wait(1);
 		play.Click("itemobj02");
@@ -207,6 +221,7 @@ public class GameTests
 		var won = feature.itemval02 + feature.itemval04 + feature.itemval05;
 		Assert.Equal("0", play.Text("Guipicksleft"));
 		Assert.Equal(won.ToString(), play.Text("Guifreegames"));
+		Assert.Equal(unpicked.Replace("col", "grey"), Value("itemobj03")); // an unpicked pot shows the value it held
 		play.Wait(6);
 		Assert.Equal("loading Free Game", play.Text("infotrans"));
 		Assert.Equal(won, init.freegames);

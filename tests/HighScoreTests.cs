@@ -62,18 +62,20 @@ public class HighScoreTests
 		Assert.Empty(Host.Errors);
 	}
 
-	[Fact]
-	public void H1_world_result_is_submitted_and_the_servers_list_and_rank_shown()
+	[Theory]
+	[InlineData("Ann")]
+	[InlineData("Jo & Al=1")] // characters with a meaning in a query
+	public void H1_world_result_is_submitted_and_the_servers_list_and_rank_shown(string name)
 	{
 		using var server = new ScoreServer();
 		server.Submit("Zed", 4321);
-		var play = new Play("hs", ("mode", 4), ("creditworld", 800), ("savplayername", "Ann"));
+		var play = new Play("hs", ("mode", 4), ("creditworld", 800), ("savplayername", name));
 		play.Wait(0.1f);
 		Assert.Contains("Guiservmess: Connecting to Server", play.Screen.ToString());
 		Assert.Equal("Score submitted!!!", play.Text("Guiservmess"));
 		play.Wait(1.5f);
 		Assert.Equal("Highscore\nWorldgame", play.Text("head"));
-		Assert.Equal(new[] { "Zed", "4321", "Ann", "800", "No Name", "0" },
+		Assert.Equal(new[] { "Zed", "4321", name, "800", "No Name", "0" },
 			new[] { play.Text("rank1namegui"), play.Text("rank1valgui"), play.Text("rank2namegui"), play.Text("rank2valgui"), play.Text("rank3namegui"), play.Text("rank3valgui") });
 		Assert.Equal("Your Rank: 2", play.Text("Guiservmess"));
 		Assert.Empty(Host.Errors);
