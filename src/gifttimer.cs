@@ -58,7 +58,7 @@ public partial class gifttimer : MonoBehaviour {
 		
 	}
 	
-	// short versions, kept out of the build: the fuller buycome/buycome2/buygo1/buygo2 in gifttimer.2/.3/.4.cs are built
+	// short versions, kept out of the build: the fuller buycome/buycome2/buygo1/buygo2 in gifttimer.buycome/.panelfades/.buygo2.cs are built
 #if GIFTTIMER_SHORT_VERSIONS
 	IEnumerator buycome ()
 	{
