@@ -46,11 +46,11 @@ using UnityEngine;
 				
 				internal float _anime_titleY_21;
 				
-				internal checklines5reelsinv _checklines5reelsinv_factored_self_23;
+				internal checklines5reelsinv owner;
 				
 				public Enumerator(checklines5reelsinv self_) : base()
 				{
-					_checklines5reelsinv_factored_self_23 = self_;
+					owner = self_;
 				}
 				
 				public override bool MoveNext()
@@ -61,25 +61,25 @@ using UnityEngine;
 							return false;
 						case 2:
 						case 4:
-							_checklines5reelsinv_factored_self_23.checknextline();
+							owner.checknextline();
 							return Yield(7, new WaitForSeconds(0.03f));
 						case 3:
-							_checklines5reelsinv_factored_self_23.StartCoroutine_Auto(_checklines5reelsinv_factored_self_23.checkline01rtl());
+							owner.StartCoroutine_Auto(owner.checkline01rtl());
 							return Yield(7, new WaitForSeconds(0.03f));
 						case 5:
-							_checklines5reelsinv_factored_self_23.checksymb0l1();
-							if (_checklines5reelsinv_factored_self_23.initscript.lineside == 2)
+							owner.checksymb0l1();
+							if (owner.initscript.lineside == 2)
 							{
 								return Yield(6, new WaitForSeconds(0.1f));
 							}
 							return Yield(7, new WaitForSeconds(0.03f));
 						case 6:
-							_checklines5reelsinv_factored_self_23.checksymb0l1rtl();
+							owner.checksymb0l1rtl();
 							return Yield(7, new WaitForSeconds(0.03f));
 						case 7:
 							break;
 						default:
-							_checklines5reelsinv_factored_self_23.aniline = 1;
+							owner.aniline = 1;
 							_anime_filmstrip_13 = 8;
 							_anime_filmstrip_columns_14 = 5;
 							_cntanm_15 = 0;
@@ -89,8 +89,8 @@ using UnityEngine;
 							_anime_ts_19 = new Vector2(1.0f / _anime_filmstrip_13, 1.0f / _anime_filmstrip_columns_14);
 							_anime_titleX_20 = 0.125f;
 							_anime_titleY_21 = 0.2f;
-							_checklines5reelsinv_factored_self_23.symb3.renderer.material.SetTextureOffset("_MainTex", _anime_tos_18);
-							_checklines5reelsinv_factored_self_23.symb3.renderer.material.SetTextureScale("_MainTex", _anime_ts_19);
+							owner.symb3.renderer.material.SetTextureOffset("_MainTex", _anime_tos_18);
+							owner.symb3.renderer.material.SetTextureScale("_MainTex", _anime_ts_19);
 							break;
 					}
 					if (_cntanm_15 >= 39)
@@ -107,45 +107,45 @@ using UnityEngine;
 							_anime_Y0_17 -= _anime_titleY_21;
 						}
 						_anime_tos_18 = new Vector2(_anime_X0_16, _anime_Y0_17);
-						_checklines5reelsinv_factored_self_23.symb3.renderer.material.SetTextureOffset("_MainTex", _anime_tos_18);
-						_checklines5reelsinv_factored_self_23.symb3.renderer.material.SetTextureScale("_MainTex", _anime_ts_19);
+						owner.symb3.renderer.material.SetTextureOffset("_MainTex", _anime_tos_18);
+						owner.symb3.renderer.material.SetTextureScale("_MainTex", _anime_ts_19);
 						_cntanm_15 += 1;
 						if (_cntanm_15 == 39)
 						{
-							_checklines5reelsinv_factored_self_23.aniline = 0;
-							_checklines5reelsinv_factored_self_23.l1p5.renderer.material = _checklines5reelsinv_factored_self_23.linetransMat;
-							_checklines5reelsinv_factored_self_23.l1p4.renderer.material = _checklines5reelsinv_factored_self_23.linetransMat;
-							_checklines5reelsinv_factored_self_23.l1p3.renderer.material = _checklines5reelsinv_factored_self_23.linetransMat;
-							_checklines5reelsinv_factored_self_23.l1p2.renderer.material = _checklines5reelsinv_factored_self_23.linetransMat;
-							_checklines5reelsinv_factored_self_23.l1p1.renderer.material = _checklines5reelsinv_factored_self_23.linetransMat;
-							if (_checklines5reelsinv_factored_self_23.initscript.linecheck == 1)
+							owner.aniline = 0;
+							owner.l1p5.renderer.material = owner.linetransMat;
+							owner.l1p4.renderer.material = owner.linetransMat;
+							owner.l1p3.renderer.material = owner.linetransMat;
+							owner.l1p2.renderer.material = owner.linetransMat;
+							owner.l1p1.renderer.material = owner.linetransMat;
+							if (owner.initscript.linecheck == 1)
 							{
 								if (init.paysides == 1)
 								{
-									if (init.nrwlines > _checklines5reelsinv_factored_self_23.currentline)
+									if (init.nrwlines > owner.currentline)
 									{
 										return Yield(2, new WaitForSeconds(0.1f));
 									}
-									_checklines5reelsinv_factored_self_23.scatter.StartCoroutine_Auto(_checklines5reelsinv_factored_self_23.scatter.checkscatter());
+									owner.scatter.StartCoroutine_Auto(owner.scatter.checkscatter());
 								}
-								else if (_checklines5reelsinv_factored_self_23.initscript.lineside == 1)
+								else if (owner.initscript.lineside == 1)
 								{
 									return Yield(3, new WaitForSeconds(0.1f));
 								}
-								else if (init.nrwlines > _checklines5reelsinv_factored_self_23.currentline)
+								else if (init.nrwlines > owner.currentline)
 								{
 									return Yield(4, new WaitForSeconds(0.1f));
 								}
 								else
 								{
-									_checklines5reelsinv_factored_self_23.scatter.StartCoroutine_Auto(_checklines5reelsinv_factored_self_23.scatter.checkscatter());
+									owner.scatter.StartCoroutine_Auto(owner.scatter.checkscatter());
 								}
 							}
-							else if (_checklines5reelsinv_factored_self_23.initscript.lineside == 1)
+							else if (owner.initscript.lineside == 1)
 							{
 								return Yield(5, new WaitForSeconds(0.1f));
 							}
-							else if (_checklines5reelsinv_factored_self_23.initscript.lineside == 2)
+							else if (owner.initscript.lineside == 2)
 							{
 								return Yield(6, new WaitForSeconds(0.1f));
 							}
@@ -159,26 +159,26 @@ using UnityEngine;
 		[System.Serializable]
 		internal sealed class _blinkwl01p2_22 : GenericGenerator<WaitForSeconds>
 		{
-			internal checklines5reelsinv _checklines5reelsinv_factored_self_24;
+			internal checklines5reelsinv owner;
 			
 			public _blinkwl01p2_22(checklines5reelsinv self_) : base()
 			{
-				_checklines5reelsinv_factored_self_24 = self_;
+				owner = self_;
 			}
 			
 			public override IEnumerator<WaitForSeconds> GetEnumerator()
 			{
-				return new _blinkwl01p2_22.Enumerator(_checklines5reelsinv_factored_self_24);
+				return new _blinkwl01p2_22.Enumerator(owner);
 			}
 			
 			[System.Serializable]
 			internal sealed class Enumerator : GenericGeneratorEnumerator<WaitForSeconds>, System.Collections.IEnumerator
 			{
-				internal checklines5reelsinv _checklines5reelsinv_factored_self_25;
+				internal checklines5reelsinv owner;
 				
 				public Enumerator(checklines5reelsinv self_) : base()
 				{
-					_checklines5reelsinv_factored_self_25 = self_;
+					owner = self_;
 				}
 				
 				public override bool MoveNext()
@@ -188,15 +188,15 @@ using UnityEngine;
 						case 1:
 							return false;
 						case 2:
-							_checklines5reelsinv_factored_self_25.blinkline = _checklines5reelsinv_factored_self_25.blinkline + 1;
-							if (_checklines5reelsinv_factored_self_25.blinkline < (3))
+							owner.blinkline = owner.blinkline + 1;
+							if (owner.blinkline < (3))
 							{
-								_checklines5reelsinv_factored_self_25.StartCoroutine_Auto(_checklines5reelsinv_factored_self_25.blinkwl01p1());
+								owner.StartCoroutine_Auto(owner.blinkwl01p1());
 							}
 							YieldDefault(1);
 							return false;
 						default:
-							_checklines5reelsinv_factored_self_25.winlight.renderer.material = _checklines5reelsinv_factored_self_25.wl_normMat;
+							owner.winlight.renderer.material = owner.wl_normMat;
 							return Yield(2, new WaitForSeconds(0.2f));
 					}
 				}
@@ -206,26 +206,26 @@ using UnityEngine;
 		[System.Serializable]
 		internal sealed class _blinkwl01p1_26 : GenericGenerator<WaitForSeconds>
 		{
-			internal checklines5reelsinv _checklines5reelsinv_factored_self_28;
+			internal checklines5reelsinv owner;
 			
 			public _blinkwl01p1_26(checklines5reelsinv self_) : base()
 			{
-				_checklines5reelsinv_factored_self_28 = self_;
+				owner = self_;
 			}
 			
 			public override IEnumerator<WaitForSeconds> GetEnumerator()
 			{
-				return new _blinkwl01p1_26.Enumerator(_checklines5reelsinv_factored_self_28);
+				return new _blinkwl01p1_26.Enumerator(owner);
 			}
 			
 			[System.Serializable]
 			internal sealed class Enumerator : GenericGeneratorEnumerator<WaitForSeconds>, System.Collections.IEnumerator
 			{
-				internal checklines5reelsinv _checklines5reelsinv_factored_self_29;
+				internal checklines5reelsinv owner;
 				
 				public Enumerator(checklines5reelsinv self_) : base()
 				{
-					_checklines5reelsinv_factored_self_29 = self_;
+					owner = self_;
 				}
 				
 				public override bool MoveNext()
@@ -235,11 +235,11 @@ using UnityEngine;
 						case 1:
 							return false;
 						case 2:
-							_checklines5reelsinv_factored_self_29.StartCoroutine_Auto(_checklines5reelsinv_factored_self_29.blinkwl01p2());
+							owner.StartCoroutine_Auto(owner.blinkwl01p2());
 							YieldDefault(1);
 							return false;
 						default:
-							_checklines5reelsinv_factored_self_29.winlight.renderer.material = _checklines5reelsinv_factored_self_29.wl_lightMat;
+							owner.winlight.renderer.material = owner.wl_lightMat;
 							return Yield(2, new WaitForSeconds(0.2f));
 					}
 				}
@@ -249,26 +249,26 @@ using UnityEngine;
 		[System.Serializable]
 		internal sealed class _checkline01_30 : GenericGenerator<WaitForSeconds>
 		{
-			internal checklines5reelsinv _checklines5reelsinv_factored_self_32;
+			internal checklines5reelsinv owner;
 			
 			public _checkline01_30(checklines5reelsinv self_) : base()
 			{
-				_checklines5reelsinv_factored_self_32 = self_;
+				owner = self_;
 			}
 			
 			public override IEnumerator<WaitForSeconds> GetEnumerator()
 			{
-				return new _checkline01_30.Enumerator(_checklines5reelsinv_factored_self_32);
+				return new _checkline01_30.Enumerator(owner);
 			}
 			
 			[System.Serializable]
 			internal sealed class Enumerator : GenericGeneratorEnumerator<WaitForSeconds>, System.Collections.IEnumerator
 			{
-				internal checklines5reelsinv _checklines5reelsinv_factored_self_33;
+				internal checklines5reelsinv owner;
 				
 				public Enumerator(checklines5reelsinv self_) : base()
 				{
-					_checklines5reelsinv_factored_self_33 = self_;
+					owner = self_;
 				}
 				
 				public override bool MoveNext()
@@ -278,7 +278,7 @@ using UnityEngine;
 						case 1:
 							return false;
 						case 2:
-							_checklines5reelsinv_factored_self_33.StartCoroutine_Auto(_checklines5reelsinv_factored_self_33.pause_line01());
+							owner.StartCoroutine_Auto(owner.pause_line01());
 							YieldDefault(1);
 							return false;
 						default:
@@ -291,26 +291,26 @@ using UnityEngine;
 		[System.Serializable]
 		internal sealed class _checkline01rtl_34 : GenericGenerator<WaitForSeconds>
 		{
-			internal checklines5reelsinv _checklines5reelsinv_factored_self_36;
+			internal checklines5reelsinv owner;
 			
 			public _checkline01rtl_34(checklines5reelsinv self_) : base()
 			{
-				_checklines5reelsinv_factored_self_36 = self_;
+				owner = self_;
 			}
 			
 			public override IEnumerator<WaitForSeconds> GetEnumerator()
 			{
-				return new _checkline01rtl_34.Enumerator(_checklines5reelsinv_factored_self_36);
+				return new _checkline01rtl_34.Enumerator(owner);
 			}
 			
 			[System.Serializable]
 			internal sealed class Enumerator : GenericGeneratorEnumerator<WaitForSeconds>, System.Collections.IEnumerator
 			{
-				internal checklines5reelsinv _checklines5reelsinv_factored_self_37;
+				internal checklines5reelsinv owner;
 				
 				public Enumerator(checklines5reelsinv self_) : base()
 				{
-					_checklines5reelsinv_factored_self_37 = self_;
+					owner = self_;
 				}
 				
 				public override bool MoveNext()
@@ -320,7 +320,7 @@ using UnityEngine;
 						case 1:
 							return false;
 						case 2:
-							_checklines5reelsinv_factored_self_37.StartCoroutine_Auto(_checklines5reelsinv_factored_self_37.pause_line01rtl());
+							owner.StartCoroutine_Auto(owner.pause_line01rtl());
 							YieldDefault(1);
 							return false;
 						default:
@@ -333,26 +333,26 @@ using UnityEngine;
 		[System.Serializable]
 		internal sealed partial class _main_38 : GenericGenerator<WaitForSeconds>
 		{
-			internal checklines5reelsinv _checklines5reelsinv_factored_self_39;
+			internal checklines5reelsinv owner;
 			
 			public _main_38(checklines5reelsinv self_) : base()
 			{
-				_checklines5reelsinv_factored_self_39 = self_;
+				owner = self_;
 			}
 			
 			public override IEnumerator<WaitForSeconds> GetEnumerator()
 			{
-				return new _main_38.Enumerator(_checklines5reelsinv_factored_self_39);
+				return new _main_38.Enumerator(owner);
 			}
 			
 			[System.Serializable]
 			internal sealed partial class Enumerator : GenericGeneratorEnumerator<WaitForSeconds>, System.Collections.IEnumerator
 			{
-				internal checklines5reelsinv _checklines5reelsinv_factored_self_40;
+				internal checklines5reelsinv owner;
 				
 				public Enumerator(checklines5reelsinv self_) : base()
 				{
-					_checklines5reelsinv_factored_self_40 = self_;
+					owner = self_;
 				}
 			}
 		}

@@ -15,9 +15,9 @@ using UnityScript.Lang;
 
 public partial class checklines5reelsinv : MonoBehaviour
 {
-    internal sealed partial class eg : Boo.Lang.GenericGenerator<WaitForSeconds>
+    internal sealed partial class checkline01Generator : Boo.Lang.GenericGenerator<WaitForSeconds>
     {
-        internal sealed partial class eh : Boo.Lang.GenericGeneratorEnumerator<WaitForSeconds>, System.Collections.IEnumerator
+        internal sealed partial class Enumerator : Boo.Lang.GenericGeneratorEnumerator<WaitForSeconds>, System.Collections.IEnumerator
         {
             /// <summary>
             /// Runs one step of the generator. State 0 scores the whole line in a single call and

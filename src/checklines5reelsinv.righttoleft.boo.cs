@@ -3,9 +3,9 @@ using UnityEngine;
 
 public partial class checklines5reelsinv : MonoBehaviour
 {
-	internal sealed partial class ei : GenericGenerator<WaitForSeconds>
+	internal sealed partial class checkline01rtlGenerator : GenericGenerator<WaitForSeconds>
 	{
-		internal sealed partial class ej : GenericGeneratorEnumerator<WaitForSeconds>, System.Collections.IEnumerator
+		internal sealed partial class Enumerator : GenericGeneratorEnumerator<WaitForSeconds>, System.Collections.IEnumerator
 		{
 			public override bool MoveNext()
 			{
@@ -14,33 +14,33 @@ public partial class checklines5reelsinv : MonoBehaviour
 					case 1:
 						return false;
 					case 2:
-						bjr.StartCoroutine_Auto(bjr.pause_line01rtl());
+						owner.StartCoroutine_Auto(owner.pause_line01rtl());
 						FinishCheck();
 						return false;
 				}
-				bjr.sidepay = 2;
+				owner.sidepay = 2;
 				init.newwin = 0;
-				bjr.initscript.lineside = 2;
+				owner.initscript.lineside = 2;
 				if (init.helpaktiv == 0)
 				{
-					bjr.initscript.linecheck = 1000;
-					CheckSymbol(1, bjr.initscript.symb1spriteMaterial, bjr.initscript.symb1snd, 40, 20, 60, 80);
-					CheckSymbol(2, bjr.initscript.symb2spriteMaterial, bjr.initscript.symb2snd, 30, 15, 45, 60);
-					CheckSymbol(3, bjr.initscript.symb3spriteMaterial, bjr.initscript.symb3snd, 20, 10, 30, 40);
-					CheckSymbol(4, bjr.initscript.symb4spriteMaterial, bjr.initscript.symb4snd, 10, 5, 15, 20);
-					CheckSymbol(5, bjr.initscript.symb5spriteMaterial, bjr.initscript.symb5snd, 8, 4, 12, 16);
-					CheckSymbol(6, bjr.initscript.symb6spriteMaterial, bjr.initscript.symb6snd, 4, 2, 6, 8);
-					CheckSymbol(7, bjr.initscript.symb7spriteMaterial, bjr.initscript.symb7snd, 4, 2, 6, 8);
-					CheckSymbol(8, bjr.initscript.symb8spriteMaterial, bjr.initscript.symb8snd, 4, 2, 6, 8);
-					if (bjr.initscript.linecheck == 1000)
+					owner.initscript.linecheck = 1000;
+					CheckSymbol(1, owner.initscript.symb1spriteMaterial, owner.initscript.symb1snd, 40, 20, 60, 80);
+					CheckSymbol(2, owner.initscript.symb2spriteMaterial, owner.initscript.symb2snd, 30, 15, 45, 60);
+					CheckSymbol(3, owner.initscript.symb3spriteMaterial, owner.initscript.symb3snd, 20, 10, 30, 40);
+					CheckSymbol(4, owner.initscript.symb4spriteMaterial, owner.initscript.symb4snd, 10, 5, 15, 20);
+					CheckSymbol(5, owner.initscript.symb5spriteMaterial, owner.initscript.symb5snd, 8, 4, 12, 16);
+					CheckSymbol(6, owner.initscript.symb6spriteMaterial, owner.initscript.symb6snd, 4, 2, 6, 8);
+					CheckSymbol(7, owner.initscript.symb7spriteMaterial, owner.initscript.symb7snd, 4, 2, 6, 8);
+					CheckSymbol(8, owner.initscript.symb8spriteMaterial, owner.initscript.symb8snd, 4, 2, 6, 8);
+					if (owner.initscript.linecheck == 1000)
 					{
-						if (init.nrwlines > bjr.currentline)
+						if (init.nrwlines > owner.currentline)
 						{
-							bjr.checknextline();
+							owner.checknextline();
 						}
 						else
 						{
-							bjr.scatter.StartCoroutine_Auto(bjr.scatter.checkscatter());
+							owner.scatter.StartCoroutine_Auto(owner.scatter.checkscatter());
 						}
 					}
 					FinishCheck();
@@ -53,102 +53,102 @@ public partial class checklines5reelsinv : MonoBehaviour
 			{
 				if (init.newwin > 0)
 				{
-					bjr.winpres();
+					owner.winpres();
 				}
 				YieldDefault(1);
 			}
 
 			private void CheckSymbol(int symbol, Material spriteMaterial, AudioClip sound, int threeWin, int extraWin, int fourWin, int fiveWin)
 			{
-				bool threeWilds = bjr.symb5val == 0 && bjr.symb4val == 0 && bjr.symb3val == 0;
-				if (Matches(bjr.symb5val, symbol) && Matches(bjr.symb4val, symbol) && Matches(bjr.symb3val, symbol) && !threeWilds)
+				bool threeWilds = owner.symb5val == 0 && owner.symb4val == 0 && owner.symb3val == 0;
+				if (Matches(owner.symb5val, symbol) && Matches(owner.symb4val, symbol) && Matches(owner.symb3val, symbol) && !threeWilds)
 				{
-					bjr.StartCoroutine_Auto(bjr.blinkwl01p1());
-					bjr.initscript.linecheck = 1;
-					SetSymbolMaterial(5, PickMaterial(bjr.symb5val, spriteMaterial));
-					SetSymbolMaterial(4, PickMaterial(bjr.symb4val, spriteMaterial));
-					SetSymbolMaterial(3, PickMaterial(bjr.symb3val, spriteMaterial));
-					bjr.initscript.wline1 = 1;
+					owner.StartCoroutine_Auto(owner.blinkwl01p1());
+					owner.initscript.linecheck = 1;
+					SetSymbolMaterial(5, PickMaterial(owner.symb5val, spriteMaterial));
+					SetSymbolMaterial(4, PickMaterial(owner.symb4val, spriteMaterial));
+					SetSymbolMaterial(3, PickMaterial(owner.symb3val, spriteMaterial));
+					owner.initscript.wline1 = 1;
 					init.newwin += threeWin;
 					StartWinAnimation(5);
 					StartWinAnimation(4);
 					StartWinAnimation(3);
-					SetLineMaterial(5, bjr.linecolMat);
-					SetLineMaterial(4, bjr.linecolMat);
-					SetLineMaterial(3, bjr.linecolMat);
-					AudioSource.PlayClipAtPoint(sound, new Vector3(250, 0, 220), bjr.initscript.volume);
-					if (Matches(bjr.symb2val, symbol))
+					SetLineMaterial(5, owner.linecolMat);
+					SetLineMaterial(4, owner.linecolMat);
+					SetLineMaterial(3, owner.linecolMat);
+					AudioSource.PlayClipAtPoint(sound, new Vector3(250, 0, 220), owner.initscript.volume);
+					if (Matches(owner.symb2val, symbol))
 					{
 						StartWinAnimation(2);
-						SetLineMaterial(2, bjr.linecolMat);
+						SetLineMaterial(2, owner.linecolMat);
 						init.newwin += extraWin;
-						SetSymbolMaterial(2, PickMaterial(bjr.symb2val, spriteMaterial));
+						SetSymbolMaterial(2, PickMaterial(owner.symb2val, spriteMaterial));
 						CheckFirstReel(symbol, spriteMaterial, extraWin);
 					}
 					else
 					{
-						SetLineMaterial(2, bjr.linegreyMat);
-						SetLineMaterial(1, bjr.linegreyMat);
+						SetLineMaterial(2, owner.linegreyMat);
+						SetLineMaterial(1, owner.linegreyMat);
 					}
 				}
-				if (bjr.symb5val == 0 && bjr.symb4val == 0 && bjr.symb3val == 0 && bjr.symb2val == symbol)
+				if (owner.symb5val == 0 && owner.symb4val == 0 && owner.symb3val == 0 && owner.symb2val == symbol)
 				{
-					bjr.StartCoroutine_Auto(bjr.blinkwl01p1());
-					bjr.initscript.linecheck = 101;
-					SetSymbolMaterial(5, bjr.initscript.symbwildspriteMaterial);
-					SetSymbolMaterial(4, bjr.initscript.symbwildspriteMaterial);
-					SetSymbolMaterial(3, bjr.initscript.symbwildspriteMaterial);
+					owner.StartCoroutine_Auto(owner.blinkwl01p1());
+					owner.initscript.linecheck = 101;
+					SetSymbolMaterial(5, owner.initscript.symbwildspriteMaterial);
+					SetSymbolMaterial(4, owner.initscript.symbwildspriteMaterial);
+					SetSymbolMaterial(3, owner.initscript.symbwildspriteMaterial);
 					SetSymbolMaterial(2, spriteMaterial);
-					bjr.initscript.wline1 = 1;
+					owner.initscript.wline1 = 1;
 					init.newwin += fourWin;
 					StartWinAnimation(5);
 					StartWinAnimation(4);
 					StartWinAnimation(3);
 					StartWinAnimation(2);
-					SetLineMaterial(5, bjr.linecolMat);
-					SetLineMaterial(4, bjr.linecolMat);
-					SetLineMaterial(3, bjr.linecolMat);
-					SetLineMaterial(2, bjr.linecolMat);
-					AudioSource.PlayClipAtPoint(sound, new Vector3(250, 0, 220), bjr.initscript.volume);
+					SetLineMaterial(5, owner.linecolMat);
+					SetLineMaterial(4, owner.linecolMat);
+					SetLineMaterial(3, owner.linecolMat);
+					SetLineMaterial(2, owner.linecolMat);
+					AudioSource.PlayClipAtPoint(sound, new Vector3(250, 0, 220), owner.initscript.volume);
 					CheckFirstReel(symbol, spriteMaterial, extraWin);
 				}
-				if (bjr.symb5val == 0 && bjr.symb4val == 0 && bjr.symb3val == 0 && bjr.symb2val == 0 && bjr.symb1val == symbol)
+				if (owner.symb5val == 0 && owner.symb4val == 0 && owner.symb3val == 0 && owner.symb2val == 0 && owner.symb1val == symbol)
 				{
-					bjr.StartCoroutine_Auto(bjr.blinkwl01p1());
+					owner.StartCoroutine_Auto(owner.blinkwl01p1());
 					StartWinAnimation(5);
 					StartWinAnimation(4);
 					StartWinAnimation(3);
 					StartWinAnimation(2);
 					StartWinAnimation(1);
-					SetLineMaterial(5, bjr.linecolMat);
-					SetLineMaterial(4, bjr.linecolMat);
-					SetLineMaterial(3, bjr.linecolMat);
-					SetLineMaterial(2, bjr.linecolMat);
-					SetLineMaterial(1, bjr.linecolMat);
-					bjr.initscript.linecheck = 101;
-					SetSymbolMaterial(5, bjr.initscript.symbwildspriteMaterial);
-					SetSymbolMaterial(4, bjr.initscript.symbwildspriteMaterial);
-					SetSymbolMaterial(3, bjr.initscript.symbwildspriteMaterial);
-					SetSymbolMaterial(2, bjr.initscript.symbwildspriteMaterial);
+					SetLineMaterial(5, owner.linecolMat);
+					SetLineMaterial(4, owner.linecolMat);
+					SetLineMaterial(3, owner.linecolMat);
+					SetLineMaterial(2, owner.linecolMat);
+					SetLineMaterial(1, owner.linecolMat);
+					owner.initscript.linecheck = 101;
+					SetSymbolMaterial(5, owner.initscript.symbwildspriteMaterial);
+					SetSymbolMaterial(4, owner.initscript.symbwildspriteMaterial);
+					SetSymbolMaterial(3, owner.initscript.symbwildspriteMaterial);
+					SetSymbolMaterial(2, owner.initscript.symbwildspriteMaterial);
 					SetSymbolMaterial(1, spriteMaterial);
-					AudioSource.PlayClipAtPoint(sound, new Vector3(250, 0, 220), bjr.initscript.volume);
-					bjr.initscript.wline1 = 1;
+					AudioSource.PlayClipAtPoint(sound, new Vector3(250, 0, 220), owner.initscript.volume);
+					owner.initscript.wline1 = 1;
 					init.newwin += fiveWin;
 				}
 			}
 
 			private void CheckFirstReel(int symbol, Material spriteMaterial, int extraWin)
 			{
-				if (Matches(bjr.symb1val, symbol))
+				if (Matches(owner.symb1val, symbol))
 				{
 					StartWinAnimation(1);
-					SetLineMaterial(1, bjr.linecolMat);
+					SetLineMaterial(1, owner.linecolMat);
 					init.newwin += extraWin;
-					SetSymbolMaterial(1, PickMaterial(bjr.symb1val, spriteMaterial));
+					SetSymbolMaterial(1, PickMaterial(owner.symb1val, spriteMaterial));
 				}
 				else
 				{
-					SetLineMaterial(1, bjr.linegreyMat);
+					SetLineMaterial(1, owner.linegreyMat);
 				}
 			}
 
@@ -161,7 +161,7 @@ public partial class checklines5reelsinv : MonoBehaviour
 			{
 				if (value == 0)
 				{
-					return bjr.initscript.symbwildspriteMaterial;
+					return owner.initscript.symbwildspriteMaterial;
 				}
 				return spriteMaterial;
 			}
@@ -171,19 +171,19 @@ public partial class checklines5reelsinv : MonoBehaviour
 				switch (reel)
 				{
 					case 1:
-						bjr.StartCoroutine_Auto(bjr.Aniw1p2());
+						owner.StartCoroutine_Auto(owner.Aniw1p2());
 						break;
 					case 2:
-						bjr.StartCoroutine_Auto(bjr.Aniw2p2());
+						owner.StartCoroutine_Auto(owner.Aniw2p2());
 						break;
 					case 3:
-						bjr.StartCoroutine_Auto(bjr.Aniw3p2());
+						owner.StartCoroutine_Auto(owner.Aniw3p2());
 						break;
 					case 4:
-						bjr.StartCoroutine_Auto(bjr.Aniw4p2());
+						owner.StartCoroutine_Auto(owner.Aniw4p2());
 						break;
 					case 5:
-						bjr.StartCoroutine_Auto(bjr.Aniw5p2());
+						owner.StartCoroutine_Auto(owner.Aniw5p2());
 						break;
 				}
 			}
@@ -193,19 +193,19 @@ public partial class checklines5reelsinv : MonoBehaviour
 				switch (reel)
 				{
 					case 1:
-						bjr.symb1.GetComponent<Renderer>().material = material;
+						owner.symb1.GetComponent<Renderer>().material = material;
 						break;
 					case 2:
-						bjr.symb2.GetComponent<Renderer>().material = material;
+						owner.symb2.GetComponent<Renderer>().material = material;
 						break;
 					case 3:
-						bjr.symb3.GetComponent<Renderer>().material = material;
+						owner.symb3.GetComponent<Renderer>().material = material;
 						break;
 					case 4:
-						bjr.symb4.GetComponent<Renderer>().material = material;
+						owner.symb4.GetComponent<Renderer>().material = material;
 						break;
 					case 5:
-						bjr.symb5.GetComponent<Renderer>().material = material;
+						owner.symb5.GetComponent<Renderer>().material = material;
 						break;
 				}
 			}
@@ -215,19 +215,19 @@ public partial class checklines5reelsinv : MonoBehaviour
 				switch (reel)
 				{
 					case 1:
-						bjr.l1p1.GetComponent<Renderer>().material = material;
+						owner.l1p1.GetComponent<Renderer>().material = material;
 						break;
 					case 2:
-						bjr.l1p2.GetComponent<Renderer>().material = material;
+						owner.l1p2.GetComponent<Renderer>().material = material;
 						break;
 					case 3:
-						bjr.l1p3.GetComponent<Renderer>().material = material;
+						owner.l1p3.GetComponent<Renderer>().material = material;
 						break;
 					case 4:
-						bjr.l1p4.GetComponent<Renderer>().material = material;
+						owner.l1p4.GetComponent<Renderer>().material = material;
 						break;
 					case 5:
-						bjr.l1p5.GetComponent<Renderer>().material = material;
+						owner.l1p5.GetComponent<Renderer>().material = material;
 						break;
 				}
 			}
