@@ -1016,7 +1016,7 @@ public class gamecontrol : MonoBehaviour
 
     public IEnumerator restartgame()
     {
-        yield return new WaitForSeconds((float)1);
+        yield return new WaitForSeconds(1f);
         Application.LoadLevel("lvl01");
     }
 
@@ -1108,7 +1108,7 @@ public class gamecontrol : MonoBehaviour
 			PlayerPrefs.SetInt ("credit", init.credit);
 			PlayerPrefs.Save ();
 			inkrement_hs ();
-			yield return new WaitForSeconds ((float)1.3f);
+			yield return new WaitForSeconds (1.3f);
 			audio.clip = gameoversnd;
 			audio.Play ();
 			StartCoroutine (musiccome ());
@@ -1122,13 +1122,13 @@ public class gamecontrol : MonoBehaviour
 			} else
 				scorelastgame = 0;
 			if (score > scorelastgame) {
-				yield return new WaitForSeconds ((float)1.0f);
+				yield return new WaitForSeconds (1.0f);
                 StartCoroutine (musiccome());
 				playercamera.enabled = false;
 			}
             else
             {
-				yield return new WaitForSeconds ((float)1.0f);
+				yield return new WaitForSeconds (1.0f);
                 StartCoroutine (musiccome());
 				playercamera.enabled = false;
             }
@@ -1379,7 +1379,7 @@ public class gamecontrol : MonoBehaviour
 			menuecenter.transform.Rotate(0,0,-6);
 			steps ++;
 			if(steps >= 30){
-				yield return new WaitForSeconds((float)3);
+				yield return new WaitForSeconds(3f);
 				steps = 0;
 			}
 			yield return null;

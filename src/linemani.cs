@@ -438,7 +438,7 @@ public class linemani : MonoBehaviour
 				contrscr.buttbetplus.GetComponent<Renderer>().material = buttnotvisible;
 			} else {
 				initscript.GuiInfoline.text = "Item not available!";
-				AudioSource.PlayClipAtPoint(initscript.errorsnd, new Vector3((float) 250, (float) 0, (float) 220), initscript.volume);
+				AudioSource.PlayClipAtPoint(initscript.errorsnd, new Vector3(250f, 0f, 220f), initscript.volume);
 				StartCoroutine_Auto(notavailaway());
 			}
 			
@@ -447,7 +447,7 @@ public class linemani : MonoBehaviour
 				init.bet += 10;
 			} else {
 				initscript.GuiInfoline.text = "Item not available!";
-				AudioSource.PlayClipAtPoint(initscript.errorsnd, new Vector3((float) 250, (float) 0, (float) 220), initscript.volume);
+				AudioSource.PlayClipAtPoint(initscript.errorsnd, new Vector3(250f, 0f, 220f), initscript.volume);
 				StartCoroutine_Auto(notavailaway());
 			}
 			
@@ -456,7 +456,7 @@ public class linemani : MonoBehaviour
 				init.bet += 5;
 			} else {
 				initscript.GuiInfoline.text = "Item not available!";
-				AudioSource.PlayClipAtPoint(initscript.errorsnd, new Vector3((float) 250, (float) 0, (float) 220), initscript.volume);
+				AudioSource.PlayClipAtPoint(initscript.errorsnd, new Vector3(250f, 0f, 220f), initscript.volume);
 				StartCoroutine_Auto(notavailaway());
 			}
 
@@ -465,7 +465,7 @@ public class linemani : MonoBehaviour
 				init.bet += 3;
 			} else {
 				initscript.GuiInfoline.text = "Item not available!";
-				AudioSource.PlayClipAtPoint(initscript.errorsnd, new Vector3((float) 250, (float) 0, (float) 220), initscript.volume);
+				AudioSource.PlayClipAtPoint(initscript.errorsnd, new Vector3(250f, 0f, 220f), initscript.volume);
 				StartCoroutine_Auto(notavailaway());
 			}
 
@@ -476,7 +476,7 @@ public class linemani : MonoBehaviour
 				contrscr.buttbetminus.GetComponent<Renderer>().material = buttvisible;
 			} else {
 				initscript.GuiInfoline.text = "Item not available!";
-				AudioSource.PlayClipAtPoint(initscript.errorsnd, new Vector3((float) 250, (float) 0, (float) 220), initscript.volume);
+				AudioSource.PlayClipAtPoint(initscript.errorsnd, new Vector3(250f, 0f, 220f), initscript.volume);
 				StartCoroutine_Auto(notavailaway());
 			}
 			
@@ -517,7 +517,7 @@ public class linemani : MonoBehaviour
 				contrscr.buttbetplus.GetComponent<Renderer>().material = buttnotvisible;
 			} else {
 				initscript.GuiInfoline.text = "Item not available!";
-				AudioSource.PlayClipAtPoint(initscript.errorsnd, new Vector3((float) 250, (float) 0, (float) 220), initscript.volume);
+				AudioSource.PlayClipAtPoint(initscript.errorsnd, new Vector3(250f, 0f, 220f), initscript.volume);
 				StartCoroutine_Auto(notavailaway());
 			}
 			
@@ -526,7 +526,7 @@ public class linemani : MonoBehaviour
 				init.bet += 10;
 			} else {
 				initscript.GuiInfoline.text = "Item not available!";
-				AudioSource.PlayClipAtPoint(initscript.errorsnd, new Vector3((float) 250, (float) 0, (float) 220), initscript.volume);
+				AudioSource.PlayClipAtPoint(initscript.errorsnd, new Vector3(250f, 0f, 220f), initscript.volume);
 				StartCoroutine_Auto(notavailaway());
 			}
 			
@@ -535,7 +535,7 @@ public class linemani : MonoBehaviour
 				init.bet += 5;
 			} else {
 				initscript.GuiInfoline.text = "Item not available!";
-				AudioSource.PlayClipAtPoint(initscript.errorsnd, new Vector3((float) 250, (float) 0, (float) 220), initscript.volume);
+				AudioSource.PlayClipAtPoint(initscript.errorsnd, new Vector3(250f, 0f, 220f), initscript.volume);
 				StartCoroutine_Auto(notavailaway());
 			}
 
@@ -544,7 +544,7 @@ public class linemani : MonoBehaviour
 				init.bet += 3;
 			} else {
 				initscript.GuiInfoline.text = "Item not available!";
-				AudioSource.PlayClipAtPoint(initscript.errorsnd, new Vector3((float) 250, (float) 0, (float) 220), initscript.volume);
+				AudioSource.PlayClipAtPoint(initscript.errorsnd, new Vector3(250f, 0f, 220f), initscript.volume);
 				StartCoroutine_Auto(notavailaway());
 			}
 
@@ -555,7 +555,7 @@ public class linemani : MonoBehaviour
 				contrscr.buttbetminus.GetComponent<Renderer>().material = buttvisible;
 			} else {
 				initscript.GuiInfoline.text = "Item not available!";
-				AudioSource.PlayClipAtPoint(initscript.errorsnd, new Vector3((float) 250, (float) 0, (float) 220), initscript.volume);
+				AudioSource.PlayClipAtPoint(initscript.errorsnd, new Vector3(250f, 0f, 220f), initscript.volume);
 				StartCoroutine_Auto(notavailaway());
 			}
 			
@@ -596,7 +596,7 @@ public class linemani : MonoBehaviour
 				contrscr.buttbetplus.GetComponent<Renderer>().material = buttnotvisible;
 			} else {
 				initscript.GuiInfoline.text = "Item not available!";
-				AudioSource.PlayClipAtPoint(initscript.errorsnd, new Vector3((float) 250, (float) 0, (float) 220), initscript.volume);
+				AudioSource.PlayClipAtPoint(initscript.errorsnd, new Vector3(250f, 0f, 220f), initscript.volume);
 				StartCoroutine_Auto(notavailaway());
 			}
 			
@@ -605,7 +605,7 @@ public class linemani : MonoBehaviour
 				init.bet += 10;
 			} else {
 				initscript.GuiInfoline.text = "Item not available!";
-				AudioSource.PlayClipAtPoint(initscript.errorsnd, new Vector3((float) 250, (float) 0, (float) 220), initscript.volume);
+				AudioSource.PlayClipAtPoint(initscript.errorsnd, new Vector3(250f, 0f, 220f), initscript.volume);
 				StartCoroutine_Auto(notavailaway());
 			}
 			
@@ -614,7 +614,7 @@ public class linemani : MonoBehaviour
 				init.bet += 5;
 			} else {
 				initscript.GuiInfoline.text = "Item not available!";
-				AudioSource.PlayClipAtPoint(initscript.errorsnd, new Vector3((float) 250, (float) 0, (float) 220), initscript.volume);
+				AudioSource.PlayClipAtPoint(initscript.errorsnd, new Vector3(250f, 0f, 220f), initscript.volume);
 				StartCoroutine_Auto(notavailaway());
 			}
 
@@ -623,7 +623,7 @@ public class linemani : MonoBehaviour
 				init.bet += 3;
 			} else {
 				initscript.GuiInfoline.text = "Item not available!";
-				AudioSource.PlayClipAtPoint(initscript.errorsnd, new Vector3((float) 250, (float) 0, (float) 220), initscript.volume);
+				AudioSource.PlayClipAtPoint(initscript.errorsnd, new Vector3(250f, 0f, 220f), initscript.volume);
 				StartCoroutine_Auto(notavailaway());
 			}
 
@@ -634,7 +634,7 @@ public class linemani : MonoBehaviour
 				contrscr.buttbetminus.GetComponent<Renderer>().material = buttvisible;
 			} else {
 				initscript.GuiInfoline.text = "Item not available!";
-				AudioSource.PlayClipAtPoint(initscript.errorsnd, new Vector3((float) 250, (float) 0, (float) 220), initscript.volume);
+				AudioSource.PlayClipAtPoint(initscript.errorsnd, new Vector3(250f, 0f, 220f), initscript.volume);
 				StartCoroutine_Auto(notavailaway());
 			}
 			
@@ -681,7 +681,7 @@ public class linemani : MonoBehaviour
 				init.nrwlines++;
 			} else {
 				initscript.GuiInfoline.text = "Item not available!";
-				AudioSource.PlayClipAtPoint(initscript.errorsnd, new Vector3((float) 250, (float) 0, (float) 220), initscript.volume);
+				AudioSource.PlayClipAtPoint(initscript.errorsnd, new Vector3(250f, 0f, 220f), initscript.volume);
 				StartCoroutine_Auto(notavailaway());
 			}
 
@@ -690,7 +690,7 @@ public class linemani : MonoBehaviour
 				init.nrwlines++;
 			} else {
 				initscript.GuiInfoline.text = "Item not available!";
-				AudioSource.PlayClipAtPoint(initscript.errorsnd, new Vector3((float) 250, (float) 0, (float) 220), initscript.volume);
+				AudioSource.PlayClipAtPoint(initscript.errorsnd, new Vector3(250f, 0f, 220f), initscript.volume);
 				StartCoroutine_Auto(notavailaway());
 			}
 			
@@ -699,7 +699,7 @@ public class linemani : MonoBehaviour
 				init.nrwlines++;
 			} else {
 				initscript.GuiInfoline.text = "Item not available!";
-				AudioSource.PlayClipAtPoint(initscript.errorsnd, new Vector3((float) 250, (float) 0, (float) 220), initscript.volume);
+				AudioSource.PlayClipAtPoint(initscript.errorsnd, new Vector3(250f, 0f, 220f), initscript.volume);
 				StartCoroutine_Auto(notavailaway());
 			}
 			
@@ -708,7 +708,7 @@ public class linemani : MonoBehaviour
 				init.nrwlines++;
 			} else {
 				initscript.GuiInfoline.text = "Item not available!";
-				AudioSource.PlayClipAtPoint(initscript.errorsnd, new Vector3((float) 250, (float) 0, (float) 220), initscript.volume);
+				AudioSource.PlayClipAtPoint(initscript.errorsnd, new Vector3(250f, 0f, 220f), initscript.volume);
 				StartCoroutine_Auto(notavailaway());
 			}
 			
@@ -717,7 +717,7 @@ public class linemani : MonoBehaviour
 				init.nrwlines++;
 			} else {
 				initscript.GuiInfoline.text = "Item not available!";
-				AudioSource.PlayClipAtPoint(initscript.errorsnd, new Vector3((float) 250, (float) 0, (float) 220), initscript.volume);
+				AudioSource.PlayClipAtPoint(initscript.errorsnd, new Vector3(250f, 0f, 220f), initscript.volume);
 				StartCoroutine_Auto(notavailaway());
 			}
 			
@@ -733,7 +733,7 @@ public class linemani : MonoBehaviour
 				init.nrwlines++;
 			} else {
 				initscript.GuiInfoline.text = "Item not available!";
-				AudioSource.PlayClipAtPoint(initscript.errorsnd, new Vector3((float) 250, (float) 0, (float) 220), initscript.volume);
+				AudioSource.PlayClipAtPoint(initscript.errorsnd, new Vector3(250f, 0f, 220f), initscript.volume);
 				StartCoroutine_Auto(notavailaway());
 			}
 
@@ -742,7 +742,7 @@ public class linemani : MonoBehaviour
 				init.nrwlines++;
 			} else {
 				initscript.GuiInfoline.text = "Item not available!";
-				AudioSource.PlayClipAtPoint(initscript.errorsnd, new Vector3((float) 250, (float) 0, (float) 220), initscript.volume);
+				AudioSource.PlayClipAtPoint(initscript.errorsnd, new Vector3(250f, 0f, 220f), initscript.volume);
 				StartCoroutine_Auto(notavailaway());
 			}
 			
@@ -751,7 +751,7 @@ public class linemani : MonoBehaviour
 				init.nrwlines++;
 			} else {
 				initscript.GuiInfoline.text = "Item not available!";
-				AudioSource.PlayClipAtPoint(initscript.errorsnd, new Vector3((float) 250, (float) 0, (float) 220), initscript.volume);
+				AudioSource.PlayClipAtPoint(initscript.errorsnd, new Vector3(250f, 0f, 220f), initscript.volume);
 				StartCoroutine_Auto(notavailaway());
 			}
 			
@@ -760,7 +760,7 @@ public class linemani : MonoBehaviour
 				init.nrwlines++;
 			} else {
 				initscript.GuiInfoline.text = "Item not available!";
-				AudioSource.PlayClipAtPoint(initscript.errorsnd, new Vector3((float) 250, (float) 0, (float) 220), initscript.volume);
+				AudioSource.PlayClipAtPoint(initscript.errorsnd, new Vector3(250f, 0f, 220f), initscript.volume);
 				StartCoroutine_Auto(notavailaway());
 			}
 			
@@ -769,7 +769,7 @@ public class linemani : MonoBehaviour
 				init.nrwlines++;
 			} else {
 				initscript.GuiInfoline.text = "Item not available!";
-				AudioSource.PlayClipAtPoint(initscript.errorsnd, new Vector3((float) 250, (float) 0, (float) 220), initscript.volume);
+				AudioSource.PlayClipAtPoint(initscript.errorsnd, new Vector3(250f, 0f, 220f), initscript.volume);
 				StartCoroutine_Auto(notavailaway());
 			}
 			
@@ -785,7 +785,7 @@ public class linemani : MonoBehaviour
 				init.nrwlines++;
 			} else {
 				initscript.GuiInfoline.text = "Item not available!";
-				AudioSource.PlayClipAtPoint(initscript.errorsnd, new Vector3((float) 250, (float) 0, (float) 220), initscript.volume);
+				AudioSource.PlayClipAtPoint(initscript.errorsnd, new Vector3(250f, 0f, 220f), initscript.volume);
 				StartCoroutine_Auto(notavailaway());
 			}
 
@@ -794,7 +794,7 @@ public class linemani : MonoBehaviour
 				init.nrwlines++;
 			} else {
 				initscript.GuiInfoline.text = "Item not available!";
-				AudioSource.PlayClipAtPoint(initscript.errorsnd, new Vector3((float) 250, (float) 0, (float) 220), initscript.volume);
+				AudioSource.PlayClipAtPoint(initscript.errorsnd, new Vector3(250f, 0f, 220f), initscript.volume);
 				StartCoroutine_Auto(notavailaway());
 			}
 			
@@ -803,7 +803,7 @@ public class linemani : MonoBehaviour
 				init.nrwlines++;
 			} else {
 				initscript.GuiInfoline.text = "Item not available!";
-				AudioSource.PlayClipAtPoint(initscript.errorsnd, new Vector3((float) 250, (float) 0, (float) 220), initscript.volume);
+				AudioSource.PlayClipAtPoint(initscript.errorsnd, new Vector3(250f, 0f, 220f), initscript.volume);
 				StartCoroutine_Auto(notavailaway());
 			}
 			
@@ -812,7 +812,7 @@ public class linemani : MonoBehaviour
 				init.nrwlines++;
 			} else {
 				initscript.GuiInfoline.text = "Item not available!";
-				AudioSource.PlayClipAtPoint(initscript.errorsnd, new Vector3((float) 250, (float) 0, (float) 220), initscript.volume);
+				AudioSource.PlayClipAtPoint(initscript.errorsnd, new Vector3(250f, 0f, 220f), initscript.volume);
 				StartCoroutine_Auto(notavailaway());
 			}
 			
@@ -821,7 +821,7 @@ public class linemani : MonoBehaviour
 				init.nrwlines++;
 			} else {
 				initscript.GuiInfoline.text = "Item not available!";
-				AudioSource.PlayClipAtPoint(initscript.errorsnd, new Vector3((float) 250, (float) 0, (float) 220), initscript.volume);
+				AudioSource.PlayClipAtPoint(initscript.errorsnd, new Vector3(250f, 0f, 220f), initscript.volume);
 				StartCoroutine_Auto(notavailaway());
 			}
 			

@@ -69,13 +69,13 @@ public class mainmenu : MonoBehaviour
 		{
 			for (; ; )
 			{
-				initscript.volume += (float)0.05;
+				initscript.volume += 0.05f;
 				if (!(initscript.volume <= 1))
 				{
 					initscript.volume = 1;
 					yield break;
 				}
-				yield return new WaitForSeconds((float)0.04);
+				yield return new WaitForSeconds(0.04f);
 			}
 		}
 	}
@@ -88,13 +88,13 @@ public class mainmenu : MonoBehaviour
 		while (logo.logo.renderer.material.color.a > 0)
 		{
 			logocolor = logo.logo.renderer.material.color;
-			logocolor.a = logocolor.a - (float)0.05;
+			logocolor.a = logocolor.a - 0.05f;
 			logo.logo.renderer.material.color = logocolor;
 			if (!(logo.logo.renderer.material.color.a >= 0))
 			{
 				yield break;
 			}
-			yield return new WaitForSeconds((float)0.04);
+			yield return new WaitForSeconds(0.04f);
 		}
 	}
 	
@@ -106,13 +106,13 @@ public class mainmenu : MonoBehaviour
 		while (logo.logo.renderer.material.color.a < 1)
 		{
 			logocolor = logo.logo.renderer.material.color;
-			logocolor.a = logocolor.a + (float)0.05;
+			logocolor.a = logocolor.a + 0.05f;
 			logo.logo.renderer.material.color = logocolor;
 			if (!(logo.logo.renderer.material.color.a <= 1))
 			{
 				yield break;
 			}
-			yield return new WaitForSeconds((float)0.04);
+			yield return new WaitForSeconds(0.04f);
 		}
 	}
 	
@@ -122,12 +122,12 @@ public class mainmenu : MonoBehaviour
 		{
 			for (; ; )
 			{
-				initscript.volume -= (float)0.05;
+				initscript.volume -= 0.05f;
 				if (!(initscript.volume >= 0))
 				{
 					initscript.volume = 0;
 				}
-				yield return new WaitForSeconds((float)0.04);
+				yield return new WaitForSeconds(0.04f);
 			}
 		}
 	}
@@ -245,19 +245,19 @@ public class mainmenu : MonoBehaviour
 				pos = dummieexit.transform.position;
 				pos.x = 0;
 				dummieexit.transform.position = pos;
-				yield return new WaitForSeconds((float)0.04);
+				yield return new WaitForSeconds(0.04f);
 				pos = dummieexit.transform.position;
 				pos.x = 10;
 				dummieexit.transform.position = pos;
-				yield return new WaitForSeconds((float)0.04);
+				yield return new WaitForSeconds(0.04f);
 				pos = dummieexit.transform.position;
 				pos.x = -3;
 				dummieexit.transform.position = pos;
-				yield return new WaitForSeconds((float)0.04);
+				yield return new WaitForSeconds(0.04f);
 				pos = dummieexit.transform.position;
 				pos.x = 3;
 				dummieexit.transform.position = pos;
-				yield return new WaitForSeconds((float)0.04);
+				yield return new WaitForSeconds(0.04f);
 				pos = dummieexit.transform.position;
 				pos.x = 0;
 				dummieexit.transform.position = pos;
@@ -285,19 +285,19 @@ public class mainmenu : MonoBehaviour
 				pos = dummiemain.transform.position;
 				pos.x = 0;
 				dummiemain.transform.position = pos;
-				yield return new WaitForSeconds((float)0.04);
+				yield return new WaitForSeconds(0.04f);
 				pos = dummiemain.transform.position;
 				pos.x = -10;
 				dummiemain.transform.position = pos;
-				yield return new WaitForSeconds((float)0.04);
+				yield return new WaitForSeconds(0.04f);
 				pos = dummiemain.transform.position;
 				pos.x = 3;
 				dummiemain.transform.position = pos;
-				yield return new WaitForSeconds((float)0.04);
+				yield return new WaitForSeconds(0.04f);
 				pos = dummiemain.transform.position;
 				pos.x = -3;
 				dummiemain.transform.position = pos;
-				yield return new WaitForSeconds((float)0.04);
+				yield return new WaitForSeconds(0.04f);
 				pos = dummiemain.transform.position;
 				pos.x = 0;
 				dummiemain.transform.position = pos;
@@ -328,19 +328,19 @@ public class mainmenu : MonoBehaviour
 				pos = dummieoptions.transform.position;
 				pos.x = 0;
 				dummieoptions.transform.position = pos;
-				yield return new WaitForSeconds((float)0.04);
+				yield return new WaitForSeconds(0.04f);
 				pos = dummieoptions.transform.position;
 				pos.x = 10;
 				dummieoptions.transform.position = pos;
-				yield return new WaitForSeconds((float)0.04);
+				yield return new WaitForSeconds(0.04f);
 				pos = dummieoptions.transform.position;
 				pos.x = -3;
 				dummieoptions.transform.position = pos;
-				yield return new WaitForSeconds((float)0.04);
+				yield return new WaitForSeconds(0.04f);
 				pos = dummieoptions.transform.position;
 				pos.x = 3;
 				dummieoptions.transform.position = pos;
-				yield return new WaitForSeconds((float)0.04);
+				yield return new WaitForSeconds(0.04f);
 				pos = dummieoptions.transform.position;
 				pos.x = 0;
 				dummieoptions.transform.position = pos;
@@ -368,19 +368,19 @@ public class mainmenu : MonoBehaviour
 				pos = dummiemain.transform.position;
 				pos.x = 0;
 				dummiemain.transform.position = pos;
-				yield return new WaitForSeconds((float)0.04);
+				yield return new WaitForSeconds(0.04f);
 				pos = dummiemain.transform.position;
 				pos.x = -10;
 				dummiemain.transform.position = pos;
-				yield return new WaitForSeconds((float)0.04);
+				yield return new WaitForSeconds(0.04f);
 				pos = dummiemain.transform.position;
 				pos.x = 3;
 				dummiemain.transform.position = pos;
-				yield return new WaitForSeconds((float)0.04);
+				yield return new WaitForSeconds(0.04f);
 				pos = dummiemain.transform.position;
 				pos.x = -3;
 				dummiemain.transform.position = pos;
-				yield return new WaitForSeconds((float)0.04);
+				yield return new WaitForSeconds(0.04f);
 				pos = dummiemain.transform.position;
 				pos.x = 0;
 				dummiemain.transform.position = pos;
@@ -411,19 +411,19 @@ public class mainmenu : MonoBehaviour
 				pos = dummiecredit.transform.position;
 				pos.x = 0;
 				dummiecredit.transform.position = pos;
-				yield return new WaitForSeconds((float)0.04);
+				yield return new WaitForSeconds(0.04f);
 				pos = dummiecredit.transform.position;
 				pos.x = 10;
 				dummiecredit.transform.position = pos;
-				yield return new WaitForSeconds((float)0.04);
+				yield return new WaitForSeconds(0.04f);
 				pos = dummiecredit.transform.position;
 				pos.x = -3;
 				dummiecredit.transform.position = pos;
-				yield return new WaitForSeconds((float)0.04);
+				yield return new WaitForSeconds(0.04f);
 				pos = dummiecredit.transform.position;
 				pos.x = 3;
 				dummiecredit.transform.position = pos;
-				yield return new WaitForSeconds((float)0.04);
+				yield return new WaitForSeconds(0.04f);
 				pos = dummiecredit.transform.position;
 				pos.x = 0;
 				dummiecredit.transform.position = pos;
@@ -451,19 +451,19 @@ public class mainmenu : MonoBehaviour
 				pos = dummiemain.transform.position;
 				pos.x = 0;
 				dummiemain.transform.position = pos;
-				yield return new WaitForSeconds((float)0.04);
+				yield return new WaitForSeconds(0.04f);
 				pos = dummiemain.transform.position;
 				pos.x = -10;
 				dummiemain.transform.position = pos;
-				yield return new WaitForSeconds((float)0.04);
+				yield return new WaitForSeconds(0.04f);
 				pos = dummiemain.transform.position;
 				pos.x = 3;
 				dummiemain.transform.position = pos;
-				yield return new WaitForSeconds((float)0.04);
+				yield return new WaitForSeconds(0.04f);
 				pos = dummiemain.transform.position;
 				pos.x = -3;
 				dummiemain.transform.position = pos;
-				yield return new WaitForSeconds((float)0.04);
+				yield return new WaitForSeconds(0.04f);
 				pos = dummiemain.transform.position;
 				pos.x = 0;
 				dummiemain.transform.position = pos;
@@ -494,19 +494,19 @@ public class mainmenu : MonoBehaviour
 				pos = dummiehelp.transform.position;
 				pos.x = 0;
 				dummiehelp.transform.position = pos;
-				yield return new WaitForSeconds((float)0.04);
+				yield return new WaitForSeconds(0.04f);
 				pos = dummiehelp.transform.position;
 				pos.x = 10;
 				dummiehelp.transform.position = pos;
-				yield return new WaitForSeconds((float)0.04);
+				yield return new WaitForSeconds(0.04f);
 				pos = dummiehelp.transform.position;
 				pos.x = -3;
 				dummiehelp.transform.position = pos;
-				yield return new WaitForSeconds((float)0.04);
+				yield return new WaitForSeconds(0.04f);
 				pos = dummiehelp.transform.position;
 				pos.x = 3;
 				dummiehelp.transform.position = pos;
-				yield return new WaitForSeconds((float)0.04);
+				yield return new WaitForSeconds(0.04f);
 				pos = dummiehelp.transform.position;
 				pos.x = 0;
 				dummiehelp.transform.position = pos;
@@ -534,19 +534,19 @@ public class mainmenu : MonoBehaviour
 				pos = dummiemain.transform.position;
 				pos.x = 0;
 				dummiemain.transform.position = pos;
-				yield return new WaitForSeconds((float)0.04);
+				yield return new WaitForSeconds(0.04f);
 				pos = dummiemain.transform.position;
 				pos.x = -10;
 				dummiemain.transform.position = pos;
-				yield return new WaitForSeconds((float)0.04);
+				yield return new WaitForSeconds(0.04f);
 				pos = dummiemain.transform.position;
 				pos.x = 3;
 				dummiemain.transform.position = pos;
-				yield return new WaitForSeconds((float)0.04);
+				yield return new WaitForSeconds(0.04f);
 				pos = dummiemain.transform.position;
 				pos.x = -3;
 				dummiemain.transform.position = pos;
-				yield return new WaitForSeconds((float)0.04);
+				yield return new WaitForSeconds(0.04f);
 				pos = dummiemain.transform.position;
 				pos.x = 0;
 				dummiemain.transform.position = pos;
@@ -579,19 +579,19 @@ public class mainmenu : MonoBehaviour
 				pos = dummiehi.transform.position;
 				pos.x = 0;
 				dummiehi.transform.position = pos;
-				yield return new WaitForSeconds((float)0.04);
+				yield return new WaitForSeconds(0.04f);
 				pos = dummiehi.transform.position;
 				pos.x = 10;
 				dummiehi.transform.position = pos;
-				yield return new WaitForSeconds((float)0.04);
+				yield return new WaitForSeconds(0.04f);
 				pos = dummiehi.transform.position;
 				pos.x = -3;
 				dummiehi.transform.position = pos;
-				yield return new WaitForSeconds((float)0.04);
+				yield return new WaitForSeconds(0.04f);
 				pos = dummiehi.transform.position;
 				pos.x = 3;
 				dummiehi.transform.position = pos;
-				yield return new WaitForSeconds((float)0.04);
+				yield return new WaitForSeconds(0.04f);
 				pos = dummiehi.transform.position;
 				pos.x = 0;
 				dummiehi.transform.position = pos;
@@ -621,19 +621,19 @@ public class mainmenu : MonoBehaviour
 				pos = dummiemain.transform.position;
 				pos.x = 0;
 				dummiemain.transform.position = pos;
-				yield return new WaitForSeconds((float)0.04);
+				yield return new WaitForSeconds(0.04f);
 				pos = dummiemain.transform.position;
 				pos.x = -10;
 				dummiemain.transform.position = pos;
-				yield return new WaitForSeconds((float)0.04);
+				yield return new WaitForSeconds(0.04f);
 				pos = dummiemain.transform.position;
 				pos.x = 3;
 				dummiemain.transform.position = pos;
-				yield return new WaitForSeconds((float)0.04);
+				yield return new WaitForSeconds(0.04f);
 				pos = dummiemain.transform.position;
 				pos.x = -3;
 				dummiemain.transform.position = pos;
-				yield return new WaitForSeconds((float)0.04);
+				yield return new WaitForSeconds(0.04f);
 				pos = dummiemain.transform.position;
 				pos.x = 0;
 				dummiemain.transform.position = pos;
@@ -671,7 +671,7 @@ public class mainmenu : MonoBehaviour
 					initscript.gamemode = 0;
 					PlayerPrefs.SetInt("mode", initscript.gamemode);
 					PlayerPrefs.Save();
-					yield return new WaitForSeconds((float)1.3);
+					yield return new WaitForSeconds(1.3f);
 					buttquick.renderer.material = buttaktivmat;
 					Application.LoadLevel("quick");
 					yield break;
@@ -692,7 +692,7 @@ public class mainmenu : MonoBehaviour
 					initscript.gamemode = 1;
 					PlayerPrefs.SetInt("mode", initscript.gamemode);
 					PlayerPrefs.Save();
-					yield return new WaitForSeconds((float)1.3);
+					yield return new WaitForSeconds(1.3f);
 					buttcas.renderer.material = buttaktivmat;
 					Application.LoadLevel("casino");
 					yield break;
@@ -713,7 +713,7 @@ public class mainmenu : MonoBehaviour
 					initscript.gamemode = 2;
 					PlayerPrefs.SetInt("mode", initscript.gamemode);
 					PlayerPrefs.Save();
-					yield return new WaitForSeconds((float)1.3);
+					yield return new WaitForSeconds(1.3f);
 					buttmagic.renderer.material = buttaktivmat;
 					Application.LoadLevel("magic");
 					yield break;
@@ -733,7 +733,7 @@ public class mainmenu : MonoBehaviour
 					initscript.gamemode = 4;
 					PlayerPrefs.SetInt("mode", initscript.gamemode);
 					PlayerPrefs.Save();
-					yield return new WaitForSeconds((float)1.3);
+					yield return new WaitForSeconds(1.3f);
 					buttworld.renderer.material = buttaktivmat;
 					Application.LoadLevel("world");
 					yield break;
@@ -743,7 +743,7 @@ public class mainmenu : MonoBehaviour
 					butthelp.renderer.material = buttinaktivmat;
 					AudioSource.PlayClipAtPoint(buttpushsnd, levelcamera.transform.position, initscript.volume);
 					StartCoroutine_Auto(showhelp());
-					yield return new WaitForSeconds((float)0.2);
+					yield return new WaitForSeconds(0.2f);
 					butthelp.renderer.material = buttaktivmat;
 				}
 				if (hitInfo.collider == butthi.collider)
@@ -751,7 +751,7 @@ public class mainmenu : MonoBehaviour
 					butthi.renderer.material = buttinaktivmat;
 					AudioSource.PlayClipAtPoint(buttpushsnd, levelcamera.transform.position, initscript.volume);
 					StartCoroutine_Auto(showhs());
-					yield return new WaitForSeconds((float)0.2);
+					yield return new WaitForSeconds(0.2f);
 					butthi.renderer.material = buttaktivmat;
 				}
 
@@ -760,7 +760,7 @@ public class mainmenu : MonoBehaviour
 					buttcredit.renderer.material = buttinaktivmat;
 					AudioSource.PlayClipAtPoint(buttpushsnd, levelcamera.transform.position, initscript.volume);
 					StartCoroutine_Auto(showcredits());
-					yield return new WaitForSeconds((float)0.2);
+					yield return new WaitForSeconds(0.2f);
 					buttcredit.renderer.material = buttaktivmat;
 				}
 
@@ -769,7 +769,7 @@ public class mainmenu : MonoBehaviour
 					buttopt.renderer.material = buttinaktivmat;
 					AudioSource.PlayClipAtPoint(buttpushsnd, levelcamera.transform.position, initscript.volume);
 					StartCoroutine_Auto(showoptions());
-					yield return new WaitForSeconds((float)0.2);
+					yield return new WaitForSeconds(0.2f);
 					buttopt.renderer.material = buttaktivmat;
 				}
 				if (status == 6)
@@ -831,7 +831,7 @@ public class mainmenu : MonoBehaviour
 					buttbackexit.renderer.material = buttinaktivmat;
 					AudioSource.PlayClipAtPoint(buttpushsnd, levelcamera.transform.position, initscript.volume);
 					StartCoroutine_Auto(leaveexit());
-					yield return new WaitForSeconds((float)0.2);
+					yield return new WaitForSeconds(0.2f);
 					buttbackexit.renderer.material = buttaktivmat;
 				}
 				if (hitInfo.collider == buttexit.collider && status == 5)
@@ -849,31 +849,31 @@ public class mainmenu : MonoBehaviour
 	
 	public virtual void  OnGUI()
 	{
-		if ((float)Screen.width < 490)
+		if (Screen.width < 490)
 		{
 			GUI.skin = smallSkin;
 			buttwide = 32;
 			buttheight = 32;
 		}
-		if ((float)Screen.width >= 490 && (float)Screen.width < 1024)
+		if (Screen.width >= 490 && Screen.width < 1024)
 		{
 			GUI.skin = mediumSkin;
 			buttwide = 48;
 			buttheight = 48;
 		}
-		if ((float)Screen.width >= 1024)
+		if (Screen.width >= 1024)
 		{
 			GUI.skin = bigSkin;
 			buttwide = 64;
 			buttheight = 64;
 		}
-		exitRect = new Rect((float)(Screen.width - buttwide - 2), (float)(Screen.height - Screen.height + 2), (float)buttwide, (float)buttheight);
-		musicRect = new Rect((float)(Screen.width - Screen.width + 2), (float)(Screen.height - Screen.height + 2), (float)buttwide, (float)buttheight);
+		exitRect = new Rect(Screen.width - buttwide - 2, Screen.height - Screen.height + 2, buttwide, buttheight);
+		musicRect = new Rect(Screen.width - Screen.width + 2, Screen.height - Screen.height + 2, buttwide, buttheight);
 		if (!transscript.intransition)
 		{
 			if (status == 1)
 			{
-				initscript.playername = GUI.TextField(new Rect((float)(Screen.width - Screen.width / 2 - buttwide * 2), (float)(Screen.height - Screen.height / 2 - 8), (float)(buttwide * 4), (float)(buttheight * 2)), initscript.playername, 10);
+				initscript.playername = GUI.TextField(new Rect(Screen.width - Screen.width / 2 - buttwide * 2, Screen.height - Screen.height / 2 - 8, buttwide * 4, buttheight * 2), initscript.playername, 10);
 
 			}
 			GUI.skin = gamesSkinnobg;
