@@ -4,7 +4,7 @@ using Xunit;
 public class GameMenuTests
 {
 	[Fact]
-	public void G9_magic_swaps_two_picked_symbols_while_the_timer_runs_then_checks_the_lines()
+	public void Magic_swaps_two_picked_symbols_while_the_timer_runs_then_checks_the_lines()
 	{
 		var play = new Play("magic");
 		// middle row 1,1,2,3,7 pays nothing; reel 3 holds a 1 above its 2
@@ -28,7 +28,7 @@ public class GameMenuTests
 	}
 
 	[Fact]
-	public void G11_a_win_past_1000_credits_unlocks_lines_4_5_and_shows_the_next_item()
+	public void A_win_past_1000_credits_unlocks_lines_4_5_and_shows_the_next_item()
 	{
 		var play = new Play("quick", ("creditquick", 990));
 		play.Fix(3, 1, 4, 5, 1, 6, 7, 1, 2, 4, 3, 5, 6, 7, 2);
@@ -47,7 +47,7 @@ public class GameMenuTests
 
 	[Theory]
 	[InlineData("magic"), InlineData("world")]
-	public void G11_items_reached_in_magic_and_world_are_saved_for_the_next_visit(string mode)
+	public void Items_reached_in_magic_and_world_are_saved_for_the_next_visit(string mode)
 	{
 		var play = new Play(mode, ("credit" + mode, 1000));
 		play.Wait(2);
@@ -59,7 +59,7 @@ public class GameMenuTests
 	}
 
 	[Fact]
-	public void G12_inventory_opens_with_the_items_and_full_version_marks_while_unpaid()
+	public void Inventory_opens_with_the_items_and_full_version_marks_while_unpaid()
 	{
 		var play = new Play("casino");
 		play.Wait(2);
@@ -75,7 +75,7 @@ public class GameMenuTests
 	}
 
 	[Fact]
-	public void G12_paid_inventory_shows_what_is_available_and_what_each_item_costs()
+	public void Paid_inventory_shows_what_is_available_and_what_each_item_costs()
 	{
 		var play = new Play("quick", ("payed", 1), ("creditquick", 1200));
 		play.Wait(2);
@@ -89,7 +89,7 @@ public class GameMenuTests
 	}
 
 	[Fact]
-	public void G13_leaving_the_inventory_brings_the_reels_back_and_the_spin_button_works()
+	public void Leaving_the_inventory_brings_the_reels_back_and_the_spin_button_works()
 	{
 		var play = new Play("quick");
 		play.Fix(Play.NoWin);
@@ -110,7 +110,7 @@ public class GameMenuTests
 	}
 
 	[Fact]
-	public void G14_purchase_asks_billing_and_the_game_stays_unpaid()
+	public void Purchase_asks_billing_and_the_game_stays_unpaid()
 	{
 		var play = new Play("world");
 		play.Wait(2);
@@ -125,7 +125,7 @@ public class GameMenuTests
 	}
 
 	[Fact]
-	public void G15_help_pages_turn_both_ways_and_the_game_goes_on_after_leaving()
+	public void Help_pages_turn_both_ways_and_the_game_goes_on_after_leaving()
 	{
 		var play = new Play("world");
 		play.Fix(Play.NoWin);
@@ -159,7 +159,7 @@ public class GameMenuTests
 	}
 
 	[Fact]
-	public void G16_music_button_turns_the_sound_off_and_on_and_saves_it()
+	public void Music_button_turns_the_sound_off_and_on_and_saves_it()
 	{
 		var play = new Play("magic");
 		play.Wait(2);
@@ -176,7 +176,7 @@ public class GameMenuTests
 	}
 
 	[Fact]
-	public void G17_exit_asks_first_no_goes_back_to_play_yes_saves_and_leaves()
+	public void Exit_asks_first_no_goes_back_to_play_yes_saves_and_leaves()
 	{
 		var play = new Play("quick");
 		play.Fix(Play.NoWin);
@@ -199,7 +199,7 @@ public class GameMenuTests
 	}
 
 	[Fact]
-	public void G18_out_of_credits_play_again_restarts_with_500_credits()
+	public void Out_of_credits_play_again_restarts_with_500_credits()
 	{
 		var play = new Play("quick", ("creditquick", 1));
 		play.Fix(Play.NoWin);
@@ -218,7 +218,7 @@ public class GameMenuTests
 	}
 
 	[Fact]
-	public void G18_a_game_entered_without_credits_asks_at_once_and_no_goes_to_the_start_screen()
+	public void A_game_entered_without_credits_asks_at_once_and_no_goes_to_the_start_screen()
 	{
 		var play = new Play("magic", ("creditmagic", 0));
 		play.Wait(2);
@@ -231,7 +231,7 @@ public class GameMenuTests
 	}
 
 	[Fact]
-	public void G19_last_game_played_loads_the_high_score_screen()
+	public void Last_game_played_loads_the_high_score_screen()
 	{
 		var play = new Play("quick", ("gamesquick", 1));
 		play.Fix(Play.NoWin);
@@ -244,7 +244,7 @@ public class GameMenuTests
 	}
 
 	[Fact]
-	public void G19_casino_out_of_credits_loads_the_high_score_screen()
+	public void Casino_out_of_credits_loads_the_high_score_screen()
 	{
 		var play = new Play("casino", ("creditcas", 1));
 		play.Fix(Play.NoWin);

@@ -13,7 +13,7 @@ public class GameTests
 	}
 
 	[Fact]
-	public void G1_spin_takes_the_bet_stops_the_reels_and_frees_the_spin_button()
+	public void Spin_takes_the_bet_stops_the_reels_and_frees_the_spin_button()
 	{
 		var play = new Play("quick");
 		play.Fix(Play.NoWin);
@@ -32,7 +32,7 @@ public class GameTests
 	}
 
 	[Fact]
-	public void G0_scene_start_restores_credit_games_lines_bet_and_pay_sides_on_the_labels_the_spins_use()
+	public void Scene_start_restores_credit_games_lines_bet_and_pay_sides_on_the_labels_the_spins_use()
 	{
 		var play = new Play("magic", ("creditmagic", 750), ("gamesmagic", 9), ("magicwinlines", 3), ("betmagic", 2),
 			("paysidesmagic", 2), ("savmagic2wayval", 1), ("savmagicinvbet2val", 1));
@@ -53,7 +53,7 @@ public class GameTests
 	}
 
 	[Fact]
-	public void G1_spin_is_refused_when_the_total_bet_is_above_the_credit()
+	public void Spin_is_refused_when_the_total_bet_is_above_the_credit()
 	{
 		var play = new Play("quick", ("creditquick", 2), ("quickwinlines", 3));
 		play.Wait(2);
@@ -68,7 +68,7 @@ public class GameTests
 	}
 
 	[Fact]
-	public void G2_lines_above_five_need_their_item()
+	public void Lines_above_five_need_their_item()
 	{
 		var play = new Play("quick", ("quickwinlines", 3), ("savquickinvl3tol5val", 1));
 		play.Wait(2);
@@ -90,7 +90,7 @@ public class GameTests
 	}
 
 	[Fact]
-	public void G3_bets_above_two_need_their_item()
+	public void Bets_above_two_need_their_item()
 	{
 		var play = new Play("world", ("savworldinvbet2val", 1));
 		play.Wait(2);
@@ -111,7 +111,7 @@ public class GameTests
 	}
 
 	[Fact]
-	public void G4_pay_button_switches_both_ways_on_and_off_with_its_total_bet()
+	public void Pay_button_switches_both_ways_on_and_off_with_its_total_bet()
 	{
 		var play = new Play("quick", ("savquick2wayval", 1));
 		play.Fix(Play.NoWin);
@@ -130,7 +130,7 @@ public class GameTests
 	}
 
 	[Fact]
-	public void G5_a_line_pays_left_to_right_and_right_to_left_times_the_bet()
+	public void A_line_pays_left_to_right_and_right_to_left_times_the_bet()
 	{
 		var play = new Play("world", ("savworld2wayval", 1), ("paysidesworld", 2), ("betworld", 2));
 		play.Fix(1, 2, 3, 4, 2, 5, 6, 2, 7, 1, 2, 4, 5, 2, 7);
@@ -147,7 +147,7 @@ public class GameTests
 	}
 
 	[Fact]
-	public void G5_three_wilds_and_a_four_from_the_right_pay_the_four_of_a_kind()
+	public void Three_wilds_and_a_four_from_the_right_pay_the_four_of_a_kind()
 	{
 		var play = new Play("quick", ("savquick2wayval", 1), ("paysidesquick", 2));
 		play.Fix(1, 7, 2, 3, 4, 5, 6, 0, 1, 2, 0, 3, 5, 0, 6);
@@ -159,7 +159,7 @@ public class GameTests
 	}
 
 	[Fact]
-	public void G6_five_scatters_pay_400_to_credit_and_casino_score_then_the_bonus()
+	public void Five_scatters_pay_400_to_credit_and_casino_score_then_the_bonus()
 	{
 		var play = new Play("casino", ("creditcas", 300), ("scorecas", 70));
 		play.Fix(0, 1, 2, 3, 4, 0, 0, 5, 6, 7, 1, 0, 0, 2, 3);
@@ -178,7 +178,7 @@ public class GameTests
 	}
 
 	[Fact]
-	public void G6_scatters_landing_while_help_is_open_pay_once_it_closes()
+	public void Scatters_landing_while_help_is_open_pay_once_it_closes()
 	{
 		var play = new Play("quick");
 		play.Fix(ThreeScatters);
@@ -199,7 +199,7 @@ public class GameTests
 	}
 
 	[Fact]
-	public void G7_each_pot_picked_once_adds_its_free_games()
+	public void Each_pot_picked_once_adds_its_free_games()
 	{
 		var play = new Play("quick");
 		play.Fix(ThreeScatters);
@@ -230,7 +230,7 @@ public class GameTests
 	}
 
 	[Fact]
-	public void G8_free_games_with_scatters_run_by_themselves_and_return_to_a_live_base_game()
+	public void Free_games_with_scatters_run_by_themselves_and_return_to_a_live_base_game()
 	{
 		// Bet 50: the scatter's 100 is no big win, so nothing but the scatter itself may hold the reels.
 		var play = new Play("quick", ("betquick", 50));
@@ -258,7 +258,7 @@ public class GameTests
 	}
 
 	[Fact]
-	public void G10_a_win_over_three_total_bets_shows_the_big_win_and_holds_the_buttons()
+	public void A_win_over_three_total_bets_shows_the_big_win_and_holds_the_buttons()
 	{
 		var play = new Play("quick");
 		play.Fix(2, 1, 3, 4, 1, 5, 6, 1, 7, 2, 3, 4, 5, 6, 7);

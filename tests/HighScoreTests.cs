@@ -45,7 +45,7 @@ public class HighScoreTests
 	static float Alpha(Play play, string name) => play.Object(name).renderer.material.color.a;
 
 	[Fact]
-	public void H1_quick_result_enters_the_local_top_five_and_blinks()
+	public void Quick_result_enters_the_local_top_five_and_blinks()
 	{
 		var play = new Play("hs", ("mode", 0), ("creditquick", 700), ("savplayername", "Ann"),
 			("savquickpos1name", "Cy"), ("savquickpos1val", 1000), ("savquickpos2name", "Di"), ("savquickpos2val", 600));
@@ -65,7 +65,7 @@ public class HighScoreTests
 	[Theory]
 	[InlineData("Ann")]
 	[InlineData("Jo & Al=1")] // characters with a meaning in a query
-	public void H1_world_result_is_submitted_and_the_servers_list_and_rank_shown(string name)
+	public void World_result_is_submitted_and_the_servers_list_and_rank_shown(string name)
 	{
 		using var server = new ScoreServer();
 		server.Submit("Zed", 4321);
@@ -97,7 +97,7 @@ public class HighScoreTests
 	}
 
 	[Fact]
-	public void H2_play_again_resets_credit_and_games_and_reloads_the_game()
+	public void Play_again_resets_credit_and_games_and_reloads_the_game()
 	{
 		var play = new Play("hs", ("mode", 0), ("creditquick", 700), ("gamesquick", 0));
 		play.Wait(1);
@@ -111,7 +111,7 @@ public class HighScoreTests
 	}
 
 	[Fact]
-	public void H3_leave_after_casino_ranks_the_score_resets_credit_and_score_and_goes_to_the_start()
+	public void Leave_after_casino_ranks_the_score_resets_credit_and_score_and_goes_to_the_start()
 	{
 		var play = new Play("hs", ("mode", 1), ("creditcas", 0), ("scorecas", 700), ("savplayername", "Ann"));
 		play.Wait(1);
@@ -127,7 +127,7 @@ public class HighScoreTests
 	}
 
 	[Fact]
-	public void S6_wall_of_fame_shows_the_local_tables_and_the_world_list()
+	public void Wall_of_fame_shows_the_local_tables_and_the_world_list()
 	{
 		using var server = new ScoreServer();
 		server.Submit("Zed", 4321);

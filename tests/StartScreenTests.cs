@@ -5,7 +5,7 @@ using Xunit;
 public class StartScreenTests
 {
 	[Fact]
-	public void S0_start_reads_settings_and_prepares_ads_when_unpaid()
+	public void Start_reads_settings_and_prepares_ads_when_unpaid()
 	{
 		var play = new Play("startscreen");
 		play.Wait(1);
@@ -17,7 +17,7 @@ public class StartScreenTests
 	}
 
 	[Fact]
-	public void S1_casino_button_loads_the_casino_with_500_credits()
+	public void Casino_button_loads_the_casino_with_500_credits()
 	{
 		var play = new Play("startscreen");
 		play.Wait(3);
@@ -33,7 +33,7 @@ public class StartScreenTests
 	static float X(Play play, string name) => play.Object(name).transform.position.x;
 
 	[Fact]
-	public void S2_typed_name_is_cut_to_10_saved_with_the_mode_and_read_at_the_next_start()
+	public void Typed_name_is_cut_to_10_saved_with_the_mode_and_read_at_the_next_start()
 	{
 		var play = new Play("startscreen");
 		play.Wait(3);
@@ -50,7 +50,7 @@ public class StartScreenTests
 	}
 
 	[Fact]
-	public void S3_options_panel_sets_the_difficulty_and_goes_back()
+	public void Options_panel_sets_the_difficulty_and_goes_back()
 	{
 		var play = new Play("startscreen");
 		play.Wait(3);
@@ -69,7 +69,7 @@ public class StartScreenTests
 	}
 
 	[Fact]
-	public void S4_music_button_turns_the_music_off_and_on_and_saves_it()
+	public void Music_button_turns_the_music_off_and_on_and_saves_it()
 	{
 		var play = new Play("startscreen");
 		play.Wait(3);
@@ -86,7 +86,7 @@ public class StartScreenTests
 	}
 
 	[Fact]
-	public void S5_help_panel_shows_the_help_text_and_goes_back()
+	public void Help_panel_shows_the_help_text_and_goes_back()
 	{
 		var play = new Play("startscreen");
 		play.Wait(3);
@@ -101,7 +101,7 @@ public class StartScreenTests
 	}
 
 	[Fact]
-	public void S6_a_swipe_turns_the_wall_of_fame_while_it_is_shown()
+	public void A_swipe_turns_the_wall_of_fame_while_it_is_shown()
 	{
 		var play = new Play("startscreen");
 		play.Wait(3);
@@ -117,7 +117,7 @@ public class StartScreenTests
 	}
 
 	[Fact]
-	public void S7_credits_panel_shows_the_credits_and_goes_back()
+	public void Credits_panel_shows_the_credits_and_goes_back()
 	{
 		var play = new Play("startscreen");
 		play.Wait(3);
@@ -132,7 +132,7 @@ public class StartScreenTests
 	}
 
 	[Fact]
-	public void S8_exit_panel_goes_back_or_saves_the_name_and_quits()
+	public void Exit_panel_goes_back_or_saves_the_name_and_quits()
 	{
 		var play = new Play("startscreen");
 		play.Wait(3);
