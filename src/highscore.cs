@@ -244,7 +244,7 @@ public class highscore : MonoBehaviour
 	
 	public virtual IEnumerator pos1on ()
 	{
-		bool cuk = true;
+		bool trueconst = true;
 		int value;
 		int a = value = 1;
 		Color color = rank1namegui.renderer.material.color;
@@ -256,7 +256,7 @@ public class highscore : MonoBehaviour
 		color2.a = a2;
 		Color value4 = rank1valgui.renderer.material.color = color2;
 		yield return new WaitForSeconds(0.75f);
-		if (scoreblink == cuk)
+		if (scoreblink == trueconst)
 			StartCoroutine(pos1off());
 	}
 	
@@ -278,7 +278,7 @@ public class highscore : MonoBehaviour
 	
 	public virtual IEnumerator pos2on ()
 	{
-		bool cuk = true;
+		bool trueconst = true;
 		int value;
 		int a = value = 1;
 		Color color = rank2namegui.renderer.material.color;
@@ -290,7 +290,7 @@ public class highscore : MonoBehaviour
 		color2.a = a2;
 		Color value4 = rank2valgui.renderer.material.color = color2;
 		yield return new WaitForSeconds(0.75f);
-		if (scoreblink == cuk)
+		if (scoreblink == trueconst)
 			StartCoroutine(pos2off());
 	}
 	
@@ -312,7 +312,7 @@ public class highscore : MonoBehaviour
 	
 	public virtual IEnumerator pos3on ()
 	{
-		bool cuk = true;
+		bool trueconst = true;
 		int value;
 		int a = value = 1;
 		Color color = rank3namegui.renderer.material.color;
@@ -324,7 +324,7 @@ public class highscore : MonoBehaviour
 		color2.a = a2;
 		Color value4 = rank3valgui.renderer.material.color = color2;
 		yield return new WaitForSeconds(0.75f);
-		if (scoreblink == cuk)
+		if (scoreblink == trueconst)
 			StartCoroutine(pos3off());
 	}
 	
@@ -346,7 +346,7 @@ public class highscore : MonoBehaviour
 	
 	public virtual IEnumerator pos4on ()
 	{
-		bool cuk = true;
+		bool trueconst = true;
 		int value;
 		int a = value = 1;
 		Color color = rank4namegui.renderer.material.color;
@@ -358,7 +358,7 @@ public class highscore : MonoBehaviour
 		color2.a = a2;
 		Color value4 = rank4valgui.renderer.material.color = color2;
 		yield return new WaitForSeconds(0.75f);
-		if (scoreblink == cuk)
+		if (scoreblink == trueconst)
 			StartCoroutine(pos4off());
 	}
 	
@@ -380,7 +380,7 @@ public class highscore : MonoBehaviour
 	
 	public virtual IEnumerator pos5on ()
 	{
-		bool cuk = true;
+		bool trueconst = true;
 		int value;
 		int a = value = 1;
 		Color color = rank5namegui.renderer.material.color;
@@ -392,7 +392,7 @@ public class highscore : MonoBehaviour
 		color2.a = a2;
 		Color value4 = rank5valgui.renderer.material.color = color2;
 		yield return new WaitForSeconds(0.75f);
-		if (scoreblink == cuk)
+		if (scoreblink == trueconst)
 			StartCoroutine(pos5off());
 	}
 	
@@ -812,8 +812,8 @@ public class highscore : MonoBehaviour
 	
 	public virtual IEnumerator musiccome ()
 	{
-		bool cuk = true;
-		if (initscript.music == cuk)
+		bool trueconst = true;
+		if (initscript.music == trueconst)
 		{
 			while (true)
 			{
@@ -830,8 +830,8 @@ public class highscore : MonoBehaviour
 	
 	public virtual IEnumerator musicgo ()
 	{
-		bool cuk = true;
-		if (initscript.music == cuk)
+		bool trueconst = true;
+		if (initscript.music == trueconst)
 		{
 			while (true)
 			{
