@@ -104,7 +104,7 @@ public class walze1inv : MonoBehaviour
 			}
 			if (initscript.diff == 1)
 			{
-				valw1p1 = UnityEngine.Random.Range(0, 8);
+				valw1p1 = UnityEngine.Random.Range(0, 9);
 			}
 		}
 		if (initscript.capture == flag)
@@ -276,7 +276,7 @@ public class walze1inv : MonoBehaviour
 			}
 			if (initscript.diff == 1)
 			{
-				valw1p2 = UnityEngine.Random.Range(0, 8);
+				valw1p2 = UnityEngine.Random.Range(0, 9);
 			}
 		}
 		if (initscript.capture == flag)
@@ -448,7 +448,7 @@ public class walze1inv : MonoBehaviour
 			}
 			if (initscript.diff == 1)
 			{
-				valw1p3 = UnityEngine.Random.Range(0, 8);
+				valw1p3 = UnityEngine.Random.Range(0, 9);
 			}
 		}
 		if (initscript.capture == flag)

@@ -78,7 +78,7 @@ public class walze2inv : MonoBehaviour
                 if (fieldw2p1 >= 83) valw2p1 = 8;
             }
 
-            if (initscript.diff == 1) valw2p1 = UnityEngine.Random.Range(0, 8);
+            if (initscript.diff == 1) valw2p1 = UnityEngine.Random.Range(0, 9);
         }
 
         if (initscript.capture == allow) valw2p1 = initscript.w2symb1;
@@ -139,7 +139,7 @@ public class walze2inv : MonoBehaviour
                 if (fieldw2p2 >= 83) valw2p2 = 8;
             }
 
-            if (initscript.diff == 1) valw2p2 = UnityEngine.Random.Range(0, 8);
+            if (initscript.diff == 1) valw2p2 = UnityEngine.Random.Range(0, 9);
         }
 
         if (initscript.capture == allow) valw2p2 = initscript.w2symb2;
@@ -200,7 +200,7 @@ public class walze2inv : MonoBehaviour
                 if (fieldw2p3 >= 83) valw2p3 = 8;
             }
 
-            if (initscript.diff == 1) valw2p3 = UnityEngine.Random.Range(0, 8);
+            if (initscript.diff == 1) valw2p3 = UnityEngine.Random.Range(0, 9);
         }
 
         if (initscript.capture == allow) valw2p3 = initscript.w2symb3;

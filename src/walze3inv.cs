@@ -74,7 +74,7 @@ if(initscript.gamemode == 4){
 			if(fieldw3p1 >= 83)valw3p1 = 8;
 		}
 		//EIN, LEICHT
-		if(initscript.diff == 1)	valw3p1 = Random.Range(0, 8);
+		if(initscript.diff == 1)	valw3p1 = Random.Range(0, 9);
 }
 	
 		if(initscript.capture == t)valw3p1 = initscript.w3symb1;
@@ -131,7 +131,7 @@ if(initscript.gamemode == 4){
 			if(fieldw3p2 >= 83)valw3p2 = 8;
 		}
 		//EIN, LEICHT
-		if(initscript.diff == 1)	valw3p2 = Random.Range(0, 8);
+		if(initscript.diff == 1)	valw3p2 = Random.Range(0, 9);
 }
 		if(initscript.capture == t)valw3p2 = initscript.w3symb2;
 	
@@ -187,7 +187,7 @@ if(initscript.gamemode == 4){
 			if(fieldw3p3 >= 83)valw3p3 = 8;
 		}
 		//EIN, LEICHT
-		if(initscript.diff == 1)	valw3p3 = Random.Range(0, 8);
+		if(initscript.diff == 1)	valw3p3 = Random.Range(0, 9);
 }
 
 		if(initscript.capture == t)valw3p3 = initscript.w3symb3;

@@ -124,7 +124,7 @@ public class walze4inv : MonoBehaviour
                     valw4p1 = 8;
             }
             if (initscript.diff == 1)
-                valw4p1 = UnityEngine.Random.Range(0, 8);
+                valw4p1 = UnityEngine.Random.Range(0, 9);
         }
         if (initscript.capture == isTrue)
             valw4p1 = initscript.w4symb1;
@@ -220,7 +220,7 @@ public class walze4inv : MonoBehaviour
                     valw4p2 = 8;
             }
             if (initscript.diff == 1)
-                valw4p2 = UnityEngine.Random.Range(0, 8);
+                valw4p2 = UnityEngine.Random.Range(0, 9);
         }
         if (initscript.capture == isTrue)
             valw4p2 = initscript.w4symb2;
@@ -316,7 +316,7 @@ public class walze4inv : MonoBehaviour
                     valw4p3 = 8;
             }
             if (initscript.diff == 1)
-                valw4p3 = UnityEngine.Random.Range(0, 8);
+                valw4p3 = UnityEngine.Random.Range(0, 9);
         }
         if (initscript.capture == isTrue)
             valw4p3 = initscript.w4symb3;

@@ -160,7 +160,7 @@ public class walze5inv : MonoBehaviour
             }
             if (initscript.diff == 1)
             {
-                valw5p1 = UnityEngine.Random.Range(0, 8);
+                valw5p1 = UnityEngine.Random.Range(0, 9);
             }
         }
         if (initscript.capture == true)
@@ -330,7 +330,7 @@ public class walze5inv : MonoBehaviour
             }
             if (initscript.diff == 1)
             {
-                valw5p2 = UnityEngine.Random.Range(0, 8);
+                valw5p2 = UnityEngine.Random.Range(0, 9);
             }
         }
         if (initscript.capture == true)
@@ -500,7 +500,7 @@ public class walze5inv : MonoBehaviour
             }
             if (initscript.diff == 1)
             {
-                valw5p3 = UnityEngine.Random.Range(0, 8);
+                valw5p3 = UnityEngine.Random.Range(0, 9);
             }
         }
         if (initscript.capture == true)
