@@ -1288,7 +1288,7 @@ public class gamecontrol : MonoBehaviour
 			rank5val = 0;
 			
         //ranklist aktualisieren
-        if (score >= rank1val)
+        if (init.score >= rank1val)
         {
 			rank5val = rank4val;
 			rank5name = rank4name;
@@ -1298,7 +1298,7 @@ public class gamecontrol : MonoBehaviour
 			rank3name = rank2name;
 			rank2val = rank1val;
 			rank2name = rank1name;
-			rank1val = score;
+			rank1val = init.score;
 			rank1name = playername;
 			PlayerPrefs.SetInt("valrank5", rank5val);
 			PlayerPrefs.SetString("savname5", rank5name);
@@ -1312,7 +1312,7 @@ public class gamecontrol : MonoBehaviour
             PlayerPrefs.SetString("savname1", rank1name);
 			PlayerPrefs.Save();
         }
-        else if(score< rank1val && init.score >= rank2val)
+        else if(init.score< rank1val && init.score >= rank2val)
         {
 			rank5val = rank4val;
 			rank5name = rank4name;
@@ -1320,7 +1320,7 @@ public class gamecontrol : MonoBehaviour
 			rank4name = rank3name;
 			rank3val = rank2val;
 			rank3name = rank2name;
-			rank2val = score;
+			rank2val = init.score;
 			rank2name = playername;
 			PlayerPrefs.SetInt("valrank5", rank5val);
 			PlayerPrefs.SetString("savname5", rank5name);
@@ -1333,14 +1333,14 @@ public class gamecontrol : MonoBehaviour
 
 			PlayerPrefs.Save();
 		}
-        else if (score < rank2val && init.score >= rank3val)
+        else if (init.score < rank2val && init.score >= rank3val)
         {			
 			rank5val = rank4val;
 			rank5name = rank4name;
 			rank4val = rank3val;
 			rank4name = rank3name;
 			rank3name = playername;
-			rank3val = score;
+			rank3val = init.score;
 			PlayerPrefs.SetInt("valrank5", rank5val);
 			PlayerPrefs.SetString("savname5", rank5name);
 			PlayerPrefs.SetInt("valrank4", rank4val);
@@ -1349,11 +1349,11 @@ public class gamecontrol : MonoBehaviour
 			PlayerPrefs.SetString("savname3", rank3name);
 			PlayerPrefs.Save();
 		}
-        else if(score < rank3val && init.score >= rank4val)
+        else if(init.score < rank3val && init.score >= rank4val)
         {
 			rank5val = rank4val;
 			rank5name = rank4name;
-			rank4val = score;
+			rank4val = init.score;
 			rank4name = playername;
 			PlayerPrefs.SetInt("valrank5", rank5val);
 			PlayerPrefs.SetString("savname5", rank5name);
@@ -1361,9 +1361,9 @@ public class gamecontrol : MonoBehaviour
 			PlayerPrefs.SetString("savname4", rank4name);
 			PlayerPrefs.Save();
 		}
-        else if (score < rank4val && init.score >= rank5val)
+        else if (init.score < rank4val && init.score >= rank5val)
         {
-			rank5val = score;
+			rank5val = init.score;
 			rank5name = playername;
 			PlayerPrefs.SetInt("valrank5", rank5val);
 			PlayerPrefs.SetString("savname5", rank5name);
