@@ -29,13 +29,13 @@ public class GameTests
 		play.Click("buttspin");
 		Assert.Equal(498, init.credit);
 		// The easy level (diff 1, the default) draws the visible rows from all nine symbols, 8 included.
+		var reels = new MonoBehaviour[] { play.Script<walze1inv>(), play.Script<walze2inv>(), play.Script<walze3inv>(), play.Script<walze4inv>(), play.Script<walze5inv>() };
 		var shown = new System.Collections.Generic.HashSet<int>();
 		for (int spin = 0; spin < 10; spin++)
 		{
 			play.Wait(8);
-			foreach (var reel in new MonoBehaviour[] { play.Script<walze1inv>(), play.Script<walze2inv>(), play.Script<walze3inv>(), play.Script<walze4inv>(), play.Script<walze5inv>() })
-				foreach (var f in reel.GetType().GetFields())
-					if (System.Text.RegularExpressions.Regex.IsMatch(f.Name, "^valw.p[123]$")) shown.Add((int)f.GetValue(reel));
+			for (int n = 0; n < 15; n++)
+				shown.Add((int)reels[n / 3].GetType().GetField($"valw{n / 3 + 1}p{n % 3 + 1}").GetValue(reels[n / 3]));
 			play.Click("buttspin");
 		}
 		Assert.Contains(8, shown);
